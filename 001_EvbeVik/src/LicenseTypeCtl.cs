@@ -1,0 +1,213 @@
+using System;
+
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Text;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+
+using ActionBarSherlockBinding;
+using ActionBarSherlockBinding.App;
+using com.google.analytics.tracking.android;
+
+using FENRONO_Shared.Helpers;
+using System.Runtime.CompilerServices;
+using FENRONO_Shared.Converters;
+using FENRONO_Shared.Services;
+
+namespace EvbeVik
+{
+    /// <summary>
+    /// Registration step for picking a licence type. The list offered depends on IsNewLicense.
+    /// </summary>
+    public class LicenseTypeCtl: BaseFragment
+	{
+		#region Public Properties
+
+		public bool IsNewLicense
+		{
+			get
+			{
+				return isNewLicense;
+			}
+			set
+			{
+				isNewLicense = value;
+			}
+		}
+
+		#endregion
+
+		#region Override Methods
+
+		public override void OnCreate (Bundle savedInstanceState)
+		{
+			base.OnCreate (savedInstanceState);
+			// Resets IsNewLicense to true on every create, so a false value set before this point
+			// does not survive.
+			IsNewLicense = true;
+		}
+
+		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			View rootView = inflater.Inflate (Resource.Layout.license_type_ctl, container, false);
+
+			// Get controls
+			this.cmdLicenseTypeLicenseType = rootView.FindViewById<Button> (Resource.Id.cmdLicenseTypeLicenseType);
+			this.cmdLicenseTypeLicenseType.Click += cmdLicenseTypeLicenseType_Click;
+
+			return rootView;
+		}
+
+		#endregion
+
+		#region Private Methods
+
+		void cmdLicenseTypeLicenseType_Click (object sender, EventArgs e)
+		{
+			var dialog = new ListDialog ();
+				dialog.Title = "Select Item";
+
+			if (isNewLicense)
+			{
+				dialog.Items = ComboManager.LoadLicenseTypesNewLicense ();
+			}
+			else
+			{
+				dialog.Items = ComboManager.LoadLicenseTypesAdditionalLicense ();
+			}
+
+			// With no saved type the dialog opens at the first item. A saved code that is not in
+			// the current list makes SelectedItemIndex throw here.
+			if (string.IsNullOrWhiteSpace (client.LicenseType))
+			{
+				dialog.InSelectedIndex = 0;
+			}
+			else
+			{
+				dialog.InSelectedIndex = SelectedItemIndex (client.LicenseType);
+			}
+
+			dialog.RaiseDialogCompleted += new EventHandler<EventArgs> (DialogCompleted);
+			dialog.Show (FragmentManager, "LoadLicenseTypes");
+		}
+
+		private void DialogCompleted (object sender, EventArgs args)
+		{
+			// A cancelled dialog keeps the earlier selection and the button text.
+			if (((EvbeVik.ListDialog)sender).DidCancel)
+			{
+				return;
+			}
+
+			selectedLicenseTypeItem = ((EvbeVik.ListDialog)sender).OutSelectedItem;
+
+			if (selectedLicenseTypeItem != null)
+			{
+				cmdLicenseTypeLicenseType.Text = selectedLicenseTypeItem.Name;
+			}
+		}
+
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// Without a selection from the dialog, client.LicenseType keeps its earlier value and only
+		/// that value is validated.
+		/// </summary>
+		public bool ValidateForm()
+		{
+			if (selectedLicenseTypeItem != null)
+			{
+				client.LicenseType = SelectedItemCode ();
+			}
+
+			string msg = FENRONO_Shared.Helpers.Validation.ValidateLicenseTypeForm (client);
+			if (!string.IsNullOrEmpty (msg))
+			{
+				ShowMessageAsync (msg);
+				return false;
+			}
+
+			return true;
+		}
+
+		public void SetClient(ref FENRONO_Shared.serverLiveFENRONO.Client client)
+		{
+			this.client = client;
+		}
+
+		/// <summary>
+		/// Throws if nothing has been selected yet. ValidateForm only calls it after a selection
+		/// exists.
+		/// </summary>
+		public string SelectedItemName()
+		{
+			return selectedLicenseTypeItem.Name;
+		}
+
+		/// <summary>
+		/// Maps the displayed name back to the stored licence code through the converter.
+		/// </summary>
+		public string SelectedItemCode()
+		{
+			var ldtc = new EnumLicenseTypeToComboItemConverter ();
+			return (string)ldtc.ConvertBack(SelectedItemName (), null, null, "");
+		}
+
+		/// <summary>
+		/// Turns a stored code into a display name, then finds its position in the list matching
+		/// IsNewLicense. A blank code gives -1, and an unknown code throws.
+		/// </summary>
+		public int SelectedItemIndex(string code)
+		{
+			if (string.IsNullOrWhiteSpace (code))
+			{
+				return -1;
+			}
+
+			var ldtc = new EnumLicenseTypeToComboItemConverter ();
+			string name = (string)ldtc.Convert (code, null, null, "");
+
+			int i = 0;
+
+			if (IsNewLicense)
+			{
+				foreach (ListItem item in ComboManager.LoadLicenseTypesNewLicense())
+				{
+					if (item.Name == name) {return i;}
+
+					++i;
+				}
+			}
+			else
+			{
+				foreach (ListItem item in ComboManager.LoadLicenseTypesAdditionalLicense ())
+				{
+					if (item.Name == name) {return i;}
+
+					++i;
+				}
+			}
+
+			throw new Exception ("SelectedItemIndex: Invalid Index");
+		}
+
+		#endregion
+
+		#region Private Members
+
+		private bool isNewLicense = true;
+
+		private FENRONO_Shared.serverLiveFENRONO.Client client;
+
+		private Button cmdLicenseTypeLicenseType;
+		private ListItem selectedLicenseTypeItem;
+
+		#endregion
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+
+namespace FENRONO_Shared.Converters
+{
+    public sealed class DecimalToPostalCodeConverter : IConverterCommon
+    {
+        #region IConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            if (value is int)
+            {
+                // Zero stands for no postal code, so it shows as an empty field. Any other value
+                // is passed through unchanged as an int.
+                if (((int)value) == 0)
+                    return "";
+                else
+                    return value;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            if (value is string)
+            {
+                if ((string)value == "")
+                    return 0;
+
+                // Non-empty text comes back as a decimal, while an empty field comes back as the
+                // int 0.
+                return System.Convert.ToDecimal((string)value);
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

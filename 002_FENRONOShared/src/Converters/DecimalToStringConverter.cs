@@ -1,0 +1,45 @@
+using System;
+
+namespace FENRONO_Shared.Converters
+{
+    public sealed class DecimalToStringConverter : IConverterCommon
+    {
+        #region IConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            if (value is decimal)
+            {
+                // Zero shows as an empty field, so a field left blank and a real zero look the
+                // same.
+                if ((decimal)value == (decimal)0)
+                    return "";
+                else
+                    return System.Convert.ToString(value);
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            if (value is string)
+            {
+                // Empty text returns the int 0 rather than a decimal zero.
+                if ((string)value == "")
+                    return 0;
+
+                return System.Convert.ToDecimal(value);
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Text.RegularExpressions;
+
+namespace FENRONO_Shared.Converters
+{
+    public sealed class TxDescriptionToStringConverter : IConverterCommon
+    {
+        #region IConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            if (value is string)
+            {
+                string name = (string)value;
+                // Runs of whitespace, including tabs and line breaks, are collapsed into one
+                // space. Leading and trailing whitespace is reduced to one space, not removed.
+                return Regex.Replace(name, @"\s+", " ");
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            throw new Exception("TxDescriptionToStringConverter: ConvertBack not implemented");
+        }
+
+        #endregion
+    }
+}
