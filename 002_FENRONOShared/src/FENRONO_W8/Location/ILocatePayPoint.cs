@@ -10,7 +10,7 @@ namespace FENRONO_W8.Location
     public enum MappingMode
     {
         /// <summary>
-        /// The members have no explicit values, so they number 0 to 6 in declaration order.
+        /// The members have no explicit values, so they number from 0 in declaration order.
         /// Inserting or reordering members changes the numbers of those after them, and an unset
         /// MappingMode is Initialised.
         /// </summary>
@@ -24,7 +24,14 @@ namespace FENRONO_W8.Location
         /// itself a mode change passed to EnableMode.
         /// </summary>
         Busy,
-        EndBusy
+        EndBusy,
+        Nothing,
+        Route,
+        StartRoute,
+        StopRoute,
+        FoundPayPoints,
+        FindStreetParentsStart,
+        FindStreetParentsStop
     }
 
     /// <summary>
