@@ -49,7 +49,7 @@ namespace FENRONO_Shared.ViewModels
         private string lastUserId = "";
         private string lastPassword = "";
 
-        public Client LoggedInClient { get; private set; }
+        public Client LoggedInClient { get; set; }
 
         public MapsViewModel MapsViewModel { get; private set; }
 
