@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Support.V4.App;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared;
 

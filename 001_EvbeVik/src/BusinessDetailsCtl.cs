@@ -9,14 +9,10 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using ActionBarSherlockBinding;
-using ActionBarSherlockBinding.App;
-using com.google.analytics.tracking.android;
 
 using FENRONO_Shared;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.Converters;
-using FENRONO_Shared.Services;
 using FENRONO_Shared.Helpers;
 
 namespace EvbeVik

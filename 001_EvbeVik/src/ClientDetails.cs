@@ -9,11 +9,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using ActionBarSherlockBinding;
-using ActionBarSherlockBinding.App;
-using com.google.analytics.tracking.android;
 
-using FENRONO_Shared.Services;
 using System.Runtime.CompilerServices;
 using FENRONO_Shared.Helpers;
 using FENRONO_Shared.Converters;

@@ -9,9 +9,7 @@ using Android.Widget;
 using FENRONO_Shared.Helpers;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.ResourceStrings;
-using AndroidHUD;
 
-using FENRONO_Shared.JSONserver;
 
 namespace EvbeVik
 {

@@ -9,14 +9,10 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using ActionBarSherlockBinding;
-using ActionBarSherlockBinding.App;
-using com.google.analytics.tracking.android;
 
 using System.Runtime.CompilerServices;
 using FENRONO_Shared.Helpers;
 using FENRONO_Shared.Converters;
-using FENRONO_Shared.Services;
 
 namespace EvbeVik
 {

@@ -1,47 +1,11 @@
 #pragma warning disable 1591
 
 namespace EvbeVik {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
-		
-		static Resource() {
-			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-		}
-		
-		public static void UpdateIdValues() {
-		}
-		
-		public partial class Attribute {
-			
-			static Attribute() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
-		}
-		
-		public partial class Color {
-			
-			static Color() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
-		}
 		
 		public partial class Animation {
 			
 			static Animation() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
-		}
-		
-		public partial class Layout {
-			
-			static Layout() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
-		}
-		
-		public partial class Id {
-			
-			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 		}
@@ -57,9 +21,6 @@ namespace EvbeVik {
 		}
 		
 		public partial class String {
-			
-			// aapt resource value: 0x7f030006
-			public const int app_name = 2130968582;
 			
 			// aapt resource value: 0x7f030001
 			public const int ApplicationId = 2130968577;
@@ -78,10 +39,6 @@ namespace EvbeVik {
 			
 			// aapt resource value: 0x7f030005
 			public const int ProductId = 2130968581;
-			
-			static String() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
 		}
 		
 		public partial class Style {

@@ -8,7 +8,7 @@ namespace EvbeVik
     ///  should not be modified by hand.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
-    public class Resource
+    public partial class Resource
     {
         static Resource()
         {
@@ -19,7 +19,7 @@ namespace EvbeVik
         {
         }
         
-        public class Attribute
+        public partial class Attribute
         {
             
             // aapt resource value: 0x7f010001
@@ -74,7 +74,7 @@ namespace EvbeVik
             }
         }
         
-        public class Color
+        public partial class Color
         {
             
             // aapt resource value: 0x7f040009
@@ -132,7 +132,7 @@ namespace EvbeVik
             }
         }
         
-        public class Dimension
+        public partial class Dimension
         {
             
             // aapt resource value: 0x7f070004
@@ -166,17 +166,17 @@ namespace EvbeVik
             }
         }
         
-        public class Drawable
+        public partial class Drawable
         {
             
             // aapt resource value: 0x7f020000
             public const int about14Up = 2130837504;
             
             // aapt resource value: 0x7f020001
-            public const int cancel = 2130837505;
+            public const int CancelToolbar1 = 2130837505;
             
             // aapt resource value: 0x7f020002
-            public const int check = 2130837506;
+            public const int SaveToolbar1 = 2130837506;
             
             // aapt resource value: 0x7f020003
             public const int common_signin_btn_icon_dark = 2130837507;
@@ -278,7 +278,7 @@ namespace EvbeVik
             }
         }
         
-        public class Id
+        public partial class Id
         {
             
             // aapt resource value: 0x7f05006e
@@ -324,28 +324,28 @@ namespace EvbeVik
             public const int cmdViewStatementYearTo = 2131034241;
             
             // aapt resource value: 0x7f050032
-            public const int ctlCreateNewLicenseWizBusinessDetails = 2131034162;
+            public const int ctlBusinessDetails = 2131034162;
             
             // aapt resource value: 0x7f050030
             public const int ctlCreateNewLicenseWizLicenseType = 2131034160;
             
             // aapt resource value: 0x7f050031
-            public const int ctlCreateNewLicenseWizPersonalDetails = 2131034161;
+            public const int ctlPersonalDetails = 2131034161;
             
             // aapt resource value: 0x7f050037
-            public const int ctlCreateNewLicenseWizPhoneEmailDetails = 2131034167;
+            public const int ctlPhoneEmailDetails = 2131034167;
             
             // aapt resource value: 0x7f050035
-            public const int ctlCreateNewLicenseWizPhysicalAddressDetails = 2131034165;
+            public const int ctlPhysicalAddressDetails = 2131034165;
             
             // aapt resource value: 0x7f050036
-            public const int ctlCreateNewLicenseWizPostalAddressDetails = 2131034166;
+            public const int ctlPostalAddressDetails = 2131034166;
             
             // aapt resource value: 0x7f050033
-            public const int ctlCreateNewLicenseWizSelectAddressType = 2131034163;
+            public const int ctlSelectAddressType = 2131034163;
             
             // aapt resource value: 0x7f050034
-            public const int ctlCreateNewLicenseWizSuburbCityCode = 2131034164;
+            public const int ctlSuburbCityCode = 2131034164;
             
             // aapt resource value: 0x7f05007b
             public const int ctlUpdateContactInfoWizPhoneEmailDetails = 2131034235;
@@ -357,7 +357,7 @@ namespace EvbeVik
             public const int ctlUpdateContactInfoWizPostalAddressDetails = 2131034234;
             
             // aapt resource value: 0x7f050077
-            public const int ctlUpdateContactInfoWizSelectAddressType = 2131034231;
+            public const int ctlAddressType = 2131034231;
             
             // aapt resource value: 0x7f050078
             public const int ctlUpdateContactInfoWizSuburbCityCode = 2131034232;
@@ -366,10 +366,10 @@ namespace EvbeVik
             public const int hybrid = 2131034116;
             
             // aapt resource value: 0x7f050007
-            public const int licenseTypeCtl = 2131034119;
+            public const int ctlLicenseType = 2131034119;
             
             // aapt resource value: 0x7f05003a
-            public const int listFunctions = 2131034170;
+            public const int FunctionsListView = 2131034170;
             
             // aapt resource value: 0x7f050074
             public const int listSuburbCityCode = 2131034228;
@@ -378,7 +378,7 @@ namespace EvbeVik
             public const int listViewStatement = 2131034244;
             
             // aapt resource value: 0x7f05003e
-            public const int mapWithOverlay = 2131034174;
+            public const int locatePaypointsMapFragment = 2131034174;
             
             // aapt resource value: 0x7f050000
             public const int none = 2131034112;
@@ -441,106 +441,106 @@ namespace EvbeVik
             public const int txtChangePasswordNewPassword2 = 2131034127;
             
             // aapt resource value: 0x7f05001e
-            public const int txtDetailsAccountNumber = 2131034142;
+            public const int txtDetailsValAccountNumber = 2131034142;
             
             // aapt resource value: 0x7f05001f
-            public const int txtDetailsBalance = 2131034143;
+            public const int txtDetailsValBalance = 2131034143;
             
             // aapt resource value: 0x7f050021
-            public const int txtDetailsBuildingName = 2131034145;
+            public const int txtDetailsValBuildingName = 2131034145;
             
             // aapt resource value: 0x7f050020
-            public const int txtDetailsBuildingNumber = 2131034144;
+            public const int txtDetailsValBuildingNumber = 2131034144;
             
             // aapt resource value: 0x7f05001b
-            public const int txtDetailsBusinessName = 2131034139;
+            public const int txtDetailsValBusinessName = 2131034139;
             
             // aapt resource value: 0x7f05001a
-            public const int txtDetailsBusinessNameLabel = 2131034138;
+            public const int txtDetailsLblBusinessName = 2131034138;
             
             // aapt resource value: 0x7f05001d
-            public const int txtDetailsBusinessRegNumber = 2131034141;
+            public const int txtDetailsValBusinessRegNumber = 2131034141;
             
             // aapt resource value: 0x7f05001c
-            public const int txtDetailsBusinessRegNumberLabel = 2131034140;
+            public const int txtDetailsLblBusinessRegNumber = 2131034140;
             
             // aapt resource value: 0x7f05002e
-            public const int txtDetailsCellPhoneNumber = 2131034158;
+            public const int txtDetailsValCellPhoneNumber = 2131034158;
             
             // aapt resource value: 0x7f050025
-            public const int txtDetailsCity = 2131034149;
+            public const int txtDetailsValCity = 2131034149;
             
             // aapt resource value: 0x7f05002f
-            public const int txtDetailsEmailAddress = 2131034159;
+            public const int txtDetailsValEmailAddress = 2131034159;
             
             // aapt resource value: 0x7f05002d
-            public const int txtDetailsFaxNumber = 2131034157;
+            public const int txtDetailsValFaxNumber = 2131034157;
             
             // aapt resource value: 0x7f050017
-            public const int txtDetailsIDNumber = 2131034135;
+            public const int txtDetailsValIDNumber = 2131034135;
             
             // aapt resource value: 0x7f050016
-            public const int txtDetailsIDNumberLabel = 2131034134;
+            public const int txtDetailsLblIDNumber = 2131034134;
             
             // aapt resource value: 0x7f050013
-            public const int txtDetailsInitials = 2131034131;
+            public const int txtDetailsValInitials = 2131034131;
             
             // aapt resource value: 0x7f050012
-            public const int txtDetailsInitialsLabel = 2131034130;
+            public const int txtDetailsLblInitials = 2131034130;
             
             // aapt resource value: 0x7f05002c
-            public const int txtDetailsLandLineNumber = 2131034156;
+            public const int txtDetailsValLandLineNumber = 2131034156;
             
             // aapt resource value: 0x7f05002b
-            public const int txtDetailsPPostalCode = 2131034155;
+            public const int txtDetailsValPPostalCode = 2131034155;
             
             // aapt resource value: 0x7f050019
-            public const int txtDetailsPassportNumber = 2131034137;
+            public const int txtDetailsValPassportNumber = 2131034137;
             
             // aapt resource value: 0x7f050018
-            public const int txtDetailsPassportNumberLabel = 2131034136;
+            public const int txtDetailsLblPassportNumber = 2131034136;
             
             // aapt resource value: 0x7f050027
-            public const int txtDetailsPostal1 = 2131034151;
+            public const int txtDetailsValPostal1 = 2131034151;
             
             // aapt resource value: 0x7f050028
-            public const int txtDetailsPostal2 = 2131034152;
+            public const int txtDetailsValPostal2 = 2131034152;
             
             // aapt resource value: 0x7f050029
-            public const int txtDetailsPostal3 = 2131034153;
+            public const int txtDetailsValPostal3 = 2131034153;
             
             // aapt resource value: 0x7f05002a
-            public const int txtDetailsPostal4 = 2131034154;
+            public const int txtDetailsValPostal4 = 2131034154;
             
             // aapt resource value: 0x7f050026
-            public const int txtDetailsRPostalCode = 2131034150;
+            public const int txtDetailsValRPostalCode = 2131034150;
             
             // aapt resource value: 0x7f050023
-            public const int txtDetailsStreetName = 2131034147;
+            public const int txtDetailsValStreetName = 2131034147;
             
             // aapt resource value: 0x7f050022
-            public const int txtDetailsStreetNumber = 2131034146;
+            public const int txtDetailsValStreetNumber = 2131034146;
             
             // aapt resource value: 0x7f050024
-            public const int txtDetailsSuburb = 2131034148;
+            public const int txtDetailsValSuburb = 2131034148;
             
             // aapt resource value: 0x7f050015
-            public const int txtDetailsSurname = 2131034133;
+            public const int txtDetailsValSurname = 2131034133;
             
             // aapt resource value: 0x7f050014
-            public const int txtDetailsSurnameLabel = 2131034132;
+            public const int txtDetailsLblSurname = 2131034132;
             
             // aapt resource value: 0x7f050011
-            public const int txtDetailsTitle = 2131034129;
+            public const int txtDetailsValTitle = 2131034129;
             
             // aapt resource value: 0x7f050010
-            public const int txtDetailsTitleLabel = 2131034128;
+            public const int txtDetailsLblTitle = 2131034128;
             
             // aapt resource value: 0x7f050039
-            public const int txtFunctionDescription = 2131034169;
+            public const int textViewFunctionItemDescription = 2131034169;
             
             // aapt resource value: 0x7f050038
-            public const int txtFunctionTitle = 2131034168;
+            public const int textViewFunctionItemTitle = 2131034168;
             
             // aapt resource value: 0x7f050043
             public const int txtLogQueryQuery = 2131034179;
@@ -660,16 +660,16 @@ namespace EvbeVik
             public const int txtResetPasswordPassword2 = 2131034218;
             
             // aapt resource value: 0x7f050075
-            public const int txtSuburbCityCodePhysicalLine = 2131034229;
+            public const int txtSuburbPhysicalItem = 2131034229;
             
             // aapt resource value: 0x7f050076
-            public const int txtSuburbCityCodePostalLine = 2131034230;
+            public const int txtSuburbPostalItem = 2131034230;
             
             // aapt resource value: 0x7f05006f
             public const int txtSuburbCityCodeSuburb = 2131034223;
             
             // aapt resource value: 0x7f05007c
-            public const int txtValidateOTPCellPhoneNumber = 2131034236;
+            public const int txtValidateOTPCellphoneNumber = 2131034236;
             
             // aapt resource value: 0x7f05007d
             public const int txtValidateOTPOTP = 2131034237;
@@ -678,19 +678,22 @@ namespace EvbeVik
             public const int txtViewStatementClosingBalance = 2131034243;
             
             // aapt resource value: 0x7f050087
-            public const int txtViewStatementLineTxAmountTotal = 2131034247;
+            public const int txtSelectViewStatementAmount = 2131034247;
             
             // aapt resource value: 0x7f050086
-            public const int txtViewStatementLineTxCode = 2131034246;
+            public const int txtSelectViewStatementTrxType = 2131034246;
             
             // aapt resource value: 0x7f050085
-            public const int txtViewStatementLineTxDate = 2131034245;
+            public const int txtSelectViewStatementDate = 2131034245;
             
             // aapt resource value: 0x7f050088
-            public const int txtViewStatementLineTxRunningTotal = 2131034248;
+            public const int txtSelectViewStatementBalance = 2131034248;
             
             // aapt resource value: 0x7f050082
             public const int txtViewStatementOpeningBalance = 2131034242;
+            
+            // aapt resource value: 0x7f050089
+            public const int cmdPayRenewalFeeCardType = 2131034249;
             
             static Id()
             {
@@ -702,7 +705,7 @@ namespace EvbeVik
             }
         }
         
-        public class Integer
+        public partial class Integer
         {
             
             // aapt resource value: 0x7f080000
@@ -721,35 +724,35 @@ namespace EvbeVik
             }
         }
         
-        public class Layout
+        public partial class Layout
         {
             
             // aapt resource value: 0x7f030000
             public const int About = 2130903040;
             
             // aapt resource value: 0x7f030001
-            public const int AddLicenseProduct = 2130903041;
+            public const int addProductLicense = 2130903041;
             
             // aapt resource value: 0x7f030002
-            public const int BusinessDetailsCtl = 2130903042;
+            public const int business_details_ctl = 2130903042;
             
             // aapt resource value: 0x7f030003
-            public const int ChangePassword = 2130903043;
+            public const int resetPassword = 2130903043;
             
             // aapt resource value: 0x7f030004
-            public const int ClientDetails = 2130903044;
+            public const int client_details_ctl = 2130903044;
             
             // aapt resource value: 0x7f030005
-            public const int CreateNewLicenseWiz = 2130903045;
+            public const int CreateNewLicense = 2130903045;
             
             // aapt resource value: 0x7f030006
-            public const int FunctionItemViewer = 2130903046;
+            public const int FunctionItem = 2130903046;
             
             // aapt resource value: 0x7f030007
             public const int FunctionList = 2130903047;
             
             // aapt resource value: 0x7f030008
-            public const int LicenseTypeCtl = 2130903048;
+            public const int license_type_ctl = 2130903048;
             
             // aapt resource value: 0x7f030009
             public const int LocatePayPoint = 2130903049;
@@ -764,16 +767,16 @@ namespace EvbeVik
             public const int PayRenewalFee = 2130903052;
             
             // aapt resource value: 0x7f03000d
-            public const int PersonalDetailsCtl = 2130903053;
+            public const int personal_details_ctl = 2130903053;
             
             // aapt resource value: 0x7f03000e
-            public const int PhoneEmailDetailsCtl = 2130903054;
+            public const int phone_email_details_ctl = 2130903054;
             
             // aapt resource value: 0x7f03000f
-            public const int PhysicalAddressDetailsCtl = 2130903055;
+            public const int physical_address_details_ctl = 2130903055;
             
             // aapt resource value: 0x7f030010
-            public const int PostalAddressDetailsCtl = 2130903056;
+            public const int PostalAddressDetails = 2130903056;
             
             // aapt resource value: 0x7f030011
             public const int Register = 2130903057;
@@ -782,22 +785,22 @@ namespace EvbeVik
             public const int ResendOTP = 2130903058;
             
             // aapt resource value: 0x7f030013
-            public const int ResetPassword = 2130903059;
+            public const int AuthResetPassword = 2130903059;
             
             // aapt resource value: 0x7f030014
-            public const int SelectAddressTypeCtl = 2130903060;
+            public const int SelectAddress = 2130903060;
             
             // aapt resource value: 0x7f030015
             public const int StartPage = 2130903061;
             
             // aapt resource value: 0x7f030016
-            public const int SuburbCityCodeCtl = 2130903062;
+            public const int SuburbCityCode = 2130903062;
             
             // aapt resource value: 0x7f030017
-            public const int SuburbCityCodePhysicalLine = 2130903063;
+            public const int SuburbPhysicalItem = 2130903063;
             
             // aapt resource value: 0x7f030018
-            public const int SuburbCityCodePostalLine = 2130903064;
+            public const int SuburbPostalItem = 2130903064;
             
             // aapt resource value: 0x7f030019
             public const int UnRegister = 2130903065;
@@ -812,7 +815,10 @@ namespace EvbeVik
             public const int ViewStatement = 2130903068;
             
             // aapt resource value: 0x7f03001d
-            public const int ViewStatementLine = 2130903069;
+            public const int SelectViewStatementItem = 2130903069;
+            
+            // aapt resource value: 0x7f03001e
+            public const int LogoffLayout = 2130903070;
             
             static Layout()
             {
@@ -824,7 +830,7 @@ namespace EvbeVik
             }
         }
         
-        public class String
+        public partial class String
         {
             
             // aapt resource value: 0x7f060015
@@ -903,7 +909,7 @@ namespace EvbeVik
             }
         }
         
-        public class Styleable
+        public partial class Styleable
         {
             
             // aapt resource value: 1

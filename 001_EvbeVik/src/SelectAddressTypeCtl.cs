@@ -9,7 +9,6 @@ using Android.Widget;
 using FENRONO_Shared.Helpers;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.ResourceStrings;
-using AndroidHUD;
 
 namespace EvbeVik
 {

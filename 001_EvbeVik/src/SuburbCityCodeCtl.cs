@@ -15,7 +15,6 @@ using FENRONO_Shared.Helpers;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.serverLiveFENRONO;
 using FENRONO_Shared.ResourceStrings;
-using AndroidHUD;
 
 using EvbeVik.Adapters;
 

@@ -6,12 +6,10 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using AndroidHUD;
 
 using FENRONO_Shared.Helpers;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.ResourceStrings;
-using FENRONO_Shared.JSONserver;
 using FENRONO_Shared.serverLiveFENRONO;
 
 namespace EvbeVik

@@ -15,26 +15,25 @@ using FENRONO_Shared.ViewModels;
 
 namespace EvbeVik
 {
-	/// <summary>
-	/// Wizard steps. Only SelectSuburbPhysical and SelectSuburbPostal share one control, which is
-	/// re-pointed at the street or postal address type on entry. Finalise reuses the contacts
-	/// control and triggers the server update.
-	/// </summary>
-	enum Tabs
-	{
-		Start,
-		SelectAddress,
-		SelectSuburbPhysical,
-		SelectSuburbPostal,
-		CapturePhysical,
-		CapturePostal,
-		CaptureContacts,
-		Finalise		
-	};
-	
 	[Activity(Label = "Update Contact Info", ScreenOrientation = Android.Content.PM.ScreenOrientation.Unspecified)]			
 	class UpdateContactInfoWiz : BaseWizardScreen
 	{		
+		/// <summary>
+		/// Wizard steps. Only SelectSuburbPhysical and SelectSuburbPostal share one control, which is
+		/// re-pointed at the street or postal address type on entry. Finalise reuses the contacts
+		/// control and triggers the server update.
+		/// </summary>
+		enum Tabs
+		{
+			Start,
+			SelectAddress,
+			SelectSuburbPhysical,
+			SelectSuburbPostal,
+			CapturePhysical,
+			CapturePostal,
+			CaptureContacts,
+			Finalise		
+		};
 
 		const string constNext = "Next";
 		const string constPrevious = "Previous";

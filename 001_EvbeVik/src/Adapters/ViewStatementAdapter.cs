@@ -4,7 +4,6 @@ using Android.App;
 using Android.Widget;
 
 using FENRONO_Shared.serverLiveFENRONO;
-using FENRONO_Shared.Synchronization;
 using FENRONO_Shared.ViewModels;
 using FENRONO_Shared.Converters;
 
