@@ -10,8 +10,6 @@ namespace FENRONO.Tests
     public class AppDataSourceTests : IDisposable
     {
         private readonly BackEndFixture backEnd;
-        private static int nextCell = 100000;
-
         public AppDataSourceTests(BackEndFixture backEnd)
         {
             this.backEnd = backEnd;
@@ -23,41 +21,10 @@ namespace FENRONO.Tests
             AppDataSource.AppDS.Logout();
         }
 
-        private static ADSCompletedProcessEventArgs Call(Func<AppDataSource, Action<EventHandler<ADSCompletedProcessEventArgs>>> subscribe,
-            Func<AppDataSource, Action<EventHandler<ADSCompletedProcessEventArgs>>> unsubscribe, Action call)
-        {
-            return BackEndFixture.Await(subscribe(AppDataSource.AppDS), unsubscribe(AppDataSource.AppDS), call);
-        }
-
-        /// <summary>
-        /// Registers a new cell number, validates it with the PIN from the stand-in's log and
-        /// signs in, as the screens would.
-        /// </summary>
-        public static string SignIn(BackEndFixture backEnd, string password)
-        {
-            string cell = "082" + (nextCell++).ToString("0000000");
-            Client client = AppDataSource.GetRegisterClient();
-            client.LoadUserId = cell;
-            client.Password = password;
-            client.PassportNo = "A" + cell;
-            Call(a => h => a.RaiseCompletedRegisterAsNewUser += h, a => h => a.RaiseCompletedRegisterAsNewUser -= h,
-                () => AppDataSource.AppDS.RegisterAsNewUser(ref client));
-
-            Client otp = AppDataSource.GetValidateOTPClient();
-            otp.Password = backEnd.LastPin(cell);
-            Call(a => h => a.RaiseCompletedValidateOTP += h, a => h => a.RaiseCompletedValidateOTP -= h,
-                () => AppDataSource.AppDS.ValidateOTP(ref otp));
-
-            Client login = AppDataSource.GetGetLoginDetailsClient();
-            Call(a => h => a.RaiseCompletedGetLoginDetails += h, a => h => a.RaiseCompletedGetLoginDetails -= h,
-                () => AppDataSource.AppDS.GetLoginDetails(ref login));
-            return cell;
-        }
-
         [Fact]
         public void SignInKeepsTheClientUntilLogout()
         {
-            string cell = SignIn(backEnd, "secret#1");
+            string cell = backEnd.SignIn("secret#1");
 
             Assert.True(AppDataSource.IsLoggedIn);
             Assert.True(AppDataSource.NoAccountRegistered);
@@ -75,15 +42,25 @@ namespace FENRONO.Tests
         [Fact]
         public void WrongPasswordIsRefusedAndNothingIsKept()
         {
-            string cell = SignIn(backEnd, "secret#1");
+            string cell = backEnd.SignIn("secret#1");
             AppDataSource.AppDS.Logout();
             Client login = new Client { LoadUserId = cell, Password = "wrong#12" };
 
-            ADSCompletedProcessEventArgs e = Call(a => h => a.RaiseCompletedGetLoginDetails += h, a => h => a.RaiseCompletedGetLoginDetails -= h,
+            ADSCompletedProcessEventArgs e = BackEndFixture.Call(a => h => a.RaiseCompletedGetLoginDetails += h, a => h => a.RaiseCompletedGetLoginDetails -= h,
                 () => AppDataSource.AppDS.GetLoginDetails(ref login));
 
             Assert.NotEqual("0", ((ClientMessage)e.Message).MessageStatus.ReturnCode);
             Assert.False(AppDataSource.IsLoggedIn);
+        }
+
+        [Fact]
+        public void OpeningAnAccountLeavesTheNewAccountState()
+        {
+            backEnd.SignIn("secret#1", "01");
+
+            Assert.False(AppDataSource.NoAccountRegistered);
+            Assert.Equal(ClientType.Business, AppDataSource.AppDS.ClientType);
+            Assert.Equal("", FENRONO_Shared.Helpers.Validation.BELLALIXAcCDVCheckNoMsg(AppDataSource.AppDS.LoggedInClient.AccountNumber));
         }
 
         [Theory]
@@ -116,7 +93,7 @@ namespace FENRONO.Tests
         public void FilterNarrowsTheLastSearchLocally()
         {
             PhysicalAddress search = new PhysicalAddress { Suburb = "Par" };
-            Call(a => h => a.RaiseCompletedFindSuburb += h, a => h => a.RaiseCompletedFindSuburb -= h,
+            BackEndFixture.Call(a => h => a.RaiseCompletedFindSuburb += h, a => h => a.RaiseCompletedFindSuburb -= h,
                 () => AppDataSource.AppDS.FindSuburb(ref search));
             PhysicalAddress filter = new PhysicalAddress { Suburb = "Park" };
 
@@ -136,7 +113,7 @@ namespace FENRONO.Tests
             {
                 Client login = new Client { LoadUserId = "0821234567", Password = "secret#1" };
 
-                ADSCompletedProcessEventArgs e = Call(a => h => a.RaiseCompletedGetLoginDetails += h, a => h => a.RaiseCompletedGetLoginDetails -= h,
+                ADSCompletedProcessEventArgs e = BackEndFixture.Call(a => h => a.RaiseCompletedGetLoginDetails += h, a => h => a.RaiseCompletedGetLoginDetails -= h,
                     () => AppDataSource.AppDS.GetLoginDetails(ref login));
 
                 Assert.NotNull(e.Exception);

@@ -1,4 +1,5 @@
 using AndroidStandIn;
+using FENRONO_Shared.ViewModels;
 using Xunit;
 
 namespace FENRONO.Tests
@@ -8,6 +9,7 @@ namespace FENRONO.Tests
     {
         public StartPageTests(BackEndFixture backEnd)
         {
+            AppDataSource.AppDS.Logout();
         }
 
         [Fact]
