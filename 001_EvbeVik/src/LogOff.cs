@@ -13,7 +13,7 @@ using FENRONO_Shared.ResourceStrings;
 
 namespace EvbeVik
 {
-    [Activity(Label = "UnRegister", ScreenOrientation = Android.Content.PM.ScreenOrientation.Unspecified)]
+    [Activity(Label = "Log Off", ScreenOrientation = Android.Content.PM.ScreenOrientation.Unspecified)]
     class Logoff : BaseFormScreen
     {
         protected override void OnCreate(Bundle savedInstanceState)

@@ -64,6 +64,8 @@ namespace EvbeVik
 				// get the client info
 				ClientMessage clientInfo = (ClientMessage)e.Message;
 
+				EndBusy ();
+
 				// return code from server validatation?
 	 			AlertDialog.Builder alert = BuildMessage (clientInfo.MessageStatus);	
 
