@@ -174,9 +174,13 @@ namespace EvbeVik
 
                     EndBusy();
 
+                    // The payment changed the balance, so the kept client is refreshed before the
+                    // request completes, as the screens that change an account do.
                     if (message.MessageStatus.ReturnCode == "0")
                     {
-                        ProcessRequestCompleted();
+                        StartBusy(AppResources.BusyMessageRefreshDetails);
+                        AppDataSource.AppDS.RaiseCompletedGetLoginDetails += AppDS_RaiseCompletedGetLoginDetails;
+                        AppDataSource.AppDS.RefreshLoginDetails();
                         return;
                     }
 
@@ -186,6 +190,17 @@ namespace EvbeVik
                             return;
                         });
                     msg.Create().Show();
+                }
+            );
+        }
+
+        private void AppDS_RaiseCompletedGetLoginDetails(object sender, ADSCompletedProcessEventArgs e)
+        {
+            RunOnUiThread(() =>
+                {
+                    AppDataSource.AppDS.RaiseCompletedGetLoginDetails -= AppDS_RaiseCompletedGetLoginDetails;
+                    EndBusy();
+                    ProcessRequestCompleted();
                 }
             );
         }
