@@ -428,7 +428,7 @@ namespace FENRONOServer
                             .Where(a => a.Details.IDNumber == c.IDNumber.Trim() && !state.Users.Values.Any(u => u.AccountNumber == a.Number))
                             .Select(a => a.Number).FirstOrDefault();
                     var user = new User { Cell = cell, Password = c.Password, AccountNumber = accountNumber, Details = StoredDetails(c) };
-                    if (user.Details.CellContactNos == null) user.Details.CellContactNos = new List<CellContactNo> { new CellContactNo { ContactNo = cell } };
+                    if (user.Details.CellContactNos == null || user.Details.CellContactNos.All(n => string.IsNullOrEmpty(n.ContactNo))) user.Details.CellContactNos = new List<CellContactNo> { new CellContactNo { ContactNo = cell } };
                     user.Pin = state.NewPin(cell);
                     state.Users[cell] = user;
                     message.OutputData = Output(ClientFor(user));
