@@ -30,6 +30,9 @@ namespace EvbeVik
             ctlLicenseType.IsNewLicense = false;
 
             client = FENRONO_Shared.ViewModels.AppDataSource.GetUnRegisterClient();
+            // The signed-in copy carries the licence the account already holds; the new one is
+            // picked here.
+            client.LicenseType = null;
             // The fragment receives the same client instance that CreateAdditionalLicense later
             // sends, so its fields are the ones submitted.
             ctlLicenseType.SetClient(ref client);

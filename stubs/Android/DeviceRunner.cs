@@ -348,14 +348,18 @@ namespace AndroidStandIn
                 stack.Remove(activity);
                 foreach (Dialog d in dialogs.Where(d => Owner(d) == activity).ToList())
                     DismissDialog(d);
-                if (activity.Caller != null && activity.RequestCode >= 0 && stack.Contains(activity.Caller))
-                    activity.Caller.OnActivityResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
-                if (top && stack.Count > 0)
+                Activity next = top ? stack.LastOrDefault() : null;
+                if (next != null)
                 {
-                    Activity next = stack.Last();
                     next.State = 3;
                     next.OnStart();
                     next.FragmentManager.Dispatch();
+                }
+                // As on the platform: the result comes after the caller's OnStart, just before its OnResume.
+                if (activity.Caller != null && activity.RequestCode >= 0 && stack.Contains(activity.Caller))
+                    activity.Caller.OnActivityResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
+                if (next != null)
+                {
                     next.State = 4;
                     next.OnResume();
                     next.FragmentManager.Dispatch();
