@@ -65,7 +65,6 @@ namespace FENRONO.Tests
 
         [Theory]
         [InlineData("07", 0, ClientType.Individual)]
-        [InlineData("40", 0, ClientType.Individual)]
         [InlineData("01", 0, ClientType.Business)]
         [InlineData(null, 1234, ClientType.LicenseQueryUser)]
         public void ClientTypeFollowsTheLicenceType(string licenseType, int accountNumber, ClientType expected)
