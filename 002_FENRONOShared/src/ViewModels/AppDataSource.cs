@@ -480,12 +480,7 @@ namespace FENRONO_Shared.ViewModels
         /// </summary>
         public void FindSuburb(ref PhysicalAddress address)
         {
-            FindSuburb(address.Suburb, "PHYSICAL", reply =>
-            {
-                PhysicalAddresses.Clear();
-                foreach (PhysicalAddress found in reply.PhysicalAddresses ?? new List<PhysicalAddress>())
-                    PhysicalAddresses.Add(found);
-            });
+            FindSuburb(address.Suburb, "PHYSICAL", reply => Refill(PhysicalAddresses, reply.PhysicalAddresses ?? new List<PhysicalAddress>()));
         }
 
         /// <summary>
@@ -493,12 +488,7 @@ namespace FENRONO_Shared.ViewModels
         /// </summary>
         public void FindSuburb(ref PostalAddress address)
         {
-            FindSuburb(address.AddrPostLine3, "POSTAL", reply =>
-            {
-                PostalAddresses.Clear();
-                foreach (PostalAddress found in reply.PostalAddresses ?? new List<PostalAddress>())
-                    PostalAddresses.Add(found);
-            });
+            FindSuburb(address.AddrPostLine3, "POSTAL", reply => Refill(PostalAddresses, reply.PostalAddresses ?? new List<PostalAddress>()));
         }
 
         private void FindSuburb(string searchText, string addressType, Action<AddressOutputData> fill)
@@ -525,17 +515,23 @@ namespace FENRONO_Shared.ViewModels
         public void FilterSuburb(ref PhysicalAddress address)
         {
             string text = address.Suburb ?? "";
-            FilteredPhysicalAddresses.Clear();
-            foreach (PhysicalAddress found in PhysicalAddresses.Where(a => a.Suburb != null && a.Suburb.StartsWith(text, StringComparison.OrdinalIgnoreCase)).ToList())
-                FilteredPhysicalAddresses.Add(found);
+            Refill(FilteredPhysicalAddresses, PhysicalAddresses.Where(a => a.Suburb != null && a.Suburb.StartsWith(text, StringComparison.OrdinalIgnoreCase)).ToList());
         }
 
         public void FilterSuburb(ref PostalAddress address)
         {
             string text = address.AddrPostLine3 ?? "";
-            FilteredPostalAddresses.Clear();
-            foreach (PostalAddress found in PostalAddresses.Where(a => a.AddrPostLine3 != null && a.AddrPostLine3.StartsWith(text, StringComparison.OrdinalIgnoreCase)).ToList())
-                FilteredPostalAddresses.Add(found);
+            Refill(FilteredPostalAddresses, PostalAddresses.Where(a => a.AddrPostLine3 != null && a.AddrPostLine3.StartsWith(text, StringComparison.OrdinalIgnoreCase)).ToList());
+        }
+
+        /// <summary>
+        /// Replaces a shown collection's contents; each change raises its CollectionChanged.
+        /// </summary>
+        private static void Refill<T>(ObservableCollection<T> target, IEnumerable<T> items)
+        {
+            target.Clear();
+            foreach (T item in items)
+                target.Add(item);
         }
 
         #endregion
