@@ -61,14 +61,24 @@ namespace FENRONO.Tests
         }
 
         [Fact]
-        public void DecimalToString_RoundTripsAndMapsZeroToEmptyAndEmptyToIntZero()
+        public void NumberConverters_GiveNullForTextThatIsNoNumber()
+        {
+            Assert.Null(ConvertBack(new IntToStringConverter(), "12a"));
+            Assert.Null(ConvertBack(new IntToStringConverter(), "99999999999"));
+            Assert.Null(ConvertBack(new DecimalToStringConverter(), "abc"));
+            Assert.Null(ConvertBack(new DecimalToMoneyConverter(), "Rabc"));
+            Assert.Null(ConvertBack(new DecimalToPostalCodeConverter(), "77 00"));
+        }
+
+        [Fact]
+        public void DecimalToString_RoundTripsAndMapsZeroToEmptyAndEmptyToDecimalZero()
         {
             DecimalToStringConverter converter = new DecimalToStringConverter();
 
             Assert.Equal(12.5m, ConvertBack(converter, Convert(converter, 12.5m)));
 
             Assert.Equal("", Convert(converter, 0m));
-            Assert.Equal(0, Assert.IsType<int>(ConvertBack(converter, "")));
+            Assert.Equal(0m, Assert.IsType<decimal>(ConvertBack(converter, "")));
         }
 
         [Fact]
@@ -81,7 +91,7 @@ namespace FENRONO.Tests
 
                 Assert.Equal("R12.50", text);
                 Assert.Equal(12.5m, ConvertBack(converter, text));
-                Assert.Equal(0, Assert.IsType<int>(ConvertBack(converter, "")));
+                Assert.Equal(0m, Assert.IsType<decimal>(ConvertBack(converter, "")));
             }
         }
 
@@ -90,9 +100,9 @@ namespace FENRONO.Tests
         {
             DecimalToPostalCodeConverter converter = new DecimalToPostalCodeConverter();
 
-            // A code is passed through as the int; the text shown for it comes back as a decimal.
+            // A code is passed through as the int, and the text shown for it comes back as one.
             Assert.Equal(7700, Convert(converter, 7700));
-            Assert.Equal(7700m, ConvertBack(converter, "7700"));
+            Assert.Equal(7700, Assert.IsType<int>(ConvertBack(converter, "7700")));
 
             Assert.Equal("", Convert(converter, 0));
             Assert.Equal(0, Assert.IsType<int>(ConvertBack(converter, "")));

@@ -25,11 +25,13 @@ namespace FENRONO.Tests
         [Theory]
         [InlineData(ValidIdNumber, "")]
         [InlineData("9602295098085", "")]               // 29 February of a leap year
+        [InlineData("0002295009084", "")]               // born 29 February 2000
         [InlineData("8001015009088", IdCheckDigitMessage)] // last digit off by one
         [InlineData("9702295098083", IdDateMessage)]    // 29 February of a common year, check digit right
         [InlineData("8013015009087", IdDateMessage)]    // month 13
         [InlineData("800101500908", IdLengthMessage)]   // 12 digits
         [InlineData("80010150090A7", IdLengthMessage)]  // not numeric
+        [InlineData("+801015009087", IdLengthMessage)]  // a sign is no digit
         public void IDNumberCheck_AppliesLengthDateAndCheckDigitRules(string idNumber, string expected)
         {
             Assert.Equal(expected, Validation.IDNumberCheckNoMsg(idNumber));
@@ -263,7 +265,7 @@ namespace FENRONO.Tests
         }
 
         [Fact]
-        public void ValidatePhysicalAddressForm_FirstRequiresStreetThenPassesWithStreetNumberAndName()
+        public void ValidatePhysicalAddressForm_FirstRequiresStreetOrBuildingThenPassesWithEither()
         {
             Client empty = new Client { PhysicalAddresses = new List<PhysicalAddress> { new PhysicalAddress() } };
             Assert.Equal(AppResources.ValidationFailedResSNSN, Validation.ValidatePhysicalAddressForm(empty));
@@ -272,6 +274,10 @@ namespace FENRONO.Tests
             {
                 PhysicalAddresses = new List<PhysicalAddress> { new PhysicalAddress { StreetNum = "12", StreetName = "Main Road" } }
             };
+            Assert.Equal("", Validation.ValidatePhysicalAddressForm(client));
+
+            // Building name and number stand in for the street.
+            client.PhysicalAddresses[0] = new PhysicalAddress { BldgName = "Sunset Court", BldgNo = "4" };
             Assert.Equal("", Validation.ValidatePhysicalAddressForm(client));
         }
 

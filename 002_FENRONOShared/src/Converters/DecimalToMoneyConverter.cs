@@ -24,14 +24,16 @@ namespace FENRONO_Shared.Converters
         {
             if (value is string)
             {
-                // An empty field stands for zero, but it comes back as a boxed int rather than a
-                // decimal.
+                // An empty field stands for a decimal zero.
                 if ((string)value == "")
-                    return 0;
+                    return 0m;
 
                 // Only the R prefix is stripped. Spaces or grouping separators are left for
-                // ToDecimal to parse under the current culture.
-                return System.Convert.ToDecimal(((string)value).Replace("R",""));
+                // TryParse under the current culture; text that does not parse gives null.
+                decimal amount;
+                if (decimal.TryParse(((string)value).Replace("R",""), out amount))
+                    return amount;
+                return null;
             }
             else
             {

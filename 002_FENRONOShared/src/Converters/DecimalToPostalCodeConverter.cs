@@ -30,9 +30,12 @@ namespace FENRONO_Shared.Converters
                 if ((string)value == "")
                     return 0;
 
-                // Non-empty text comes back as a decimal, while an empty field comes back as the
-                // int 0.
-                return System.Convert.ToDecimal((string)value);
+                // Text comes back as the int that Convert accepts; text that does not parse gives
+                // null.
+                int postalCode;
+                if (int.TryParse((string)value, out postalCode))
+                    return postalCode;
+                return null;
             }
             else
             {

@@ -27,11 +27,14 @@ namespace FENRONO_Shared.Converters
         {
             if (value is string)
             {
-                // Empty text returns the int 0 rather than a decimal zero.
+                // Empty text returns a decimal zero, and text that does not parse gives null.
                 if ((string)value == "")
-                    return 0;
+                    return 0m;
 
-                return System.Convert.ToDecimal(value);
+                decimal number;
+                if (decimal.TryParse((string)value, out number))
+                    return number;
+                return null;
             }
             else
             {

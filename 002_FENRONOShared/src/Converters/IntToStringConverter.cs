@@ -30,8 +30,11 @@ namespace FENRONO_Shared.Converters
                 if ((string)value == "")
                     return 0;
 
-                // Text that is not a valid int, or is out of the int range, throws.
-                return System.Convert.ToInt32(value);
+                // Text that is not a valid int, or is out of the int range, gives null.
+                int number;
+                if (int.TryParse((string)value, out number))
+                    return number;
+                return null;
             }
             else
             {

@@ -45,7 +45,7 @@ namespace FENRONO_Shared.Helpers
             if (!string.IsNullOrEmpty(email))
             {
                 //Regex Object
-                string regex = @"^([a-zA-Z0-9_\-\.\+]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$";
+                string regex = @"^([a-zA-Z0-9_\-\.\+]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$";
                 Regex r = new Regex(regex);
 
                 IsValid = r.IsMatch(email);
@@ -82,15 +82,15 @@ namespace FENRONO_Shared.Helpers
             if (!string.IsNullOrEmpty(cellNo))
             {
                 // Length and parse are both checked, so a value of the right length with a
-                // non-digit fails, and so does a digit string of the wrong length. Int64.TryParse
-                // with default styles also accepts a leading sign or surrounding white space.
+                // non-digit fails, and so does a digit string of the wrong length. No sign or
+                // white space is allowed, as callers read each character as a digit.
                 if (cellNo.Length != length)
                 {
                     isValid = false;
                 }
 
                 long num = 0;
-                if (!Int64.TryParse(cellNo, out num))
+                if (!Int64.TryParse(cellNo, System.Globalization.NumberStyles.None, null, out num))
                 {
                     isValid = false;
                 }
@@ -419,11 +419,11 @@ namespace FENRONO_Shared.Helpers
 
             try
             {
-                // The two-digit year goes straight into the DateTime constructor, so years 1 to 99
-                // are accepted as they are. A year, month or day of 00, or a day that does not
-                // exist in that month, makes the constructor throw. The catch below turns that
-                // into the invalid date message.
-                DateTime dt = new DateTime(Convert.ToInt32(sIDNumber.Substring(0, 2)), Convert.ToInt32(sIDNumber.Substring(2, 2)), Convert.ToInt32(sIDNumber.Substring(4, 2)));
+                // The two-digit year is read as 2000 to 2099, which has the same leap years as the
+                // century it stands for, so year 00 is accepted. A month or day of 00, or a day
+                // that does not exist in that month, makes the constructor throw. The catch below
+                // turns that into the invalid date message.
+                DateTime dt = new DateTime(2000 + Convert.ToInt32(sIDNumber.Substring(0, 2)), Convert.ToInt32(sIDNumber.Substring(2, 2)), Convert.ToInt32(sIDNumber.Substring(4, 2)));
 
                 if (dt == DateTime.MinValue || dt == DateTime.MaxValue)
                     return "The birth date part of the id number entered is not a valid date.";
@@ -704,7 +704,7 @@ namespace FENRONO_Shared.Helpers
         public static string ValidatePhysicalAddressForm(FENRONO_Shared.serverLiveFENRONO.Client client)
         {
             //Either street number and street name or building name and building numnber and building name
-            if (string.IsNullOrEmpty(client.PhysicalAddresses[0].StreetNum) && string.IsNullOrEmpty(client.PhysicalAddresses[0].StreetName))
+            if (string.IsNullOrEmpty(client.PhysicalAddresses[0].StreetNum) && string.IsNullOrEmpty(client.PhysicalAddresses[0].StreetName) && string.IsNullOrEmpty(client.PhysicalAddresses[0].BldgName))
                 return AppResources.ValidationFailedResSNSN;
 
             if (string.IsNullOrEmpty(client.PhysicalAddresses[0].BldgName) && string.IsNullOrEmpty(client.PhysicalAddresses[0].StreetName))
