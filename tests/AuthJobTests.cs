@@ -176,6 +176,25 @@ namespace FENRONO.Tests
         }
 
         [Fact]
+        public void UnRegisterRefusedShowsTheMessageWithoutTheBusyIndicator()
+        {
+            string cell = backEnd.SignIn(Password);
+            using (DeviceRunner device = AppDevice.Start())
+            {
+                device.Execute("row FunctionsListView 2");
+                Client gone = AppDataSource.GetUnRegisterClient();
+                BackEndFixture.Call(a => h => a.RaiseCompletedUnRegister += h, a => h => a.RaiseCompletedUnRegister -= h,
+                    () => AppDataSource.AppDS.UnRegister(ref gone));
+
+                Assert.Contains("Error:(", device.Execute("menu Submit"));
+
+                string screen = device.Execute("button Ok");
+                Assert.Contains("menu: up, Submit", screen);
+                Assert.DoesNotContain("-- busy:", screen);
+            }
+        }
+
+        [Fact]
         public void LogOffReturnsToTheSignedOutFunctions()
         {
             string cell = backEnd.SignIn(Password, "07");
@@ -185,8 +204,8 @@ namespace FENRONO.Tests
 
                 string screen = Run(device, "row FunctionsListView 7", "menu Submit");
 
-                Assert.Contains("tabs: 0 FunctionList", screen);
-                Assert.Contains("0: Sign In", device.Execute("tab 0"));
+                Assert.Contains("tabs: 0 FunctionList (selected)", screen);
+                Assert.Contains("0: Sign In", screen);
                 Assert.False(AppDataSource.IsLoggedIn);
                 Assert.True(backEnd.State.IsRegistered(cell));
             }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using AndroidStandIn;
 using FENRONO_Shared.ResourceStrings;
@@ -139,6 +141,43 @@ namespace FENRONO.Tests
             Assert.Equal("PO Box 5", held.PostalAddresses[0].AddrPostLine1);
             Assert.Equal("Sandton", held.PostalAddresses[0].AddrPostLine3);
             Assert.Equal(2146, held.PostalAddresses[0].PostalPcode);
+        }
+
+        [Fact]
+        public void PreviousAfterAFailedRefreshGoesBackWithoutOpeningASecondAccount()
+        {
+            string cell;
+            using (DeviceRunner device = Open(NewLicence, out cell))
+            {
+                while (Step(device.Screen()) != "contacts")
+                    Next(device);
+                device.Execute("type txtPhoneEmailDetailsCellPhone 0831234567");
+                device.Execute("type txtPhoneEmailDetailsEmail js@example.com");
+
+                // The network drops once the account is open, so the refresh after it fails.
+                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                string closed = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/FENRONOBasicServer.svc";
+                listener.Stop();
+                string url = Environment.GetEnvironmentVariable("FENRONO_SERVICE_URL");
+                EventHandler<ADSCompletedProcessEventArgs> drop = (sender, e) => Environment.SetEnvironmentVariable("FENRONO_SERVICE_URL", closed);
+                AppDataSource.AppDS.RaiseCompletedCreateNewAccount += drop;
+                string screen;
+                try
+                {
+                    screen = device.Execute("menu Finished");
+                }
+                finally
+                {
+                    AppDataSource.AppDS.RaiseCompletedCreateNewAccount -= drop;
+                    Environment.SetEnvironmentVariable("FENRONO_SERVICE_URL", url);
+                }
+                Assert.Contains("Exception:", screen);
+                device.Execute("button Ok");
+
+                Assert.Equal("physical address", Step(device.Execute("menu Previous")));
+            }
+            Assert.Single(Regex.Matches(backEnd.Log.ToString(), "^CreateNewAccountAndOrLicense " + cell, RegexOptions.Multiline));
         }
 
         [Fact]

@@ -302,7 +302,10 @@ namespace EvbeVik
                         case Tabs.CapturePhysical:
                             selectedTab = Tabs.SelectSuburbPhysical;
                             break;
+                        // Finalise keeps the contacts form on screen, so Previous leaves it as it
+                        // leaves the contacts step, without submitting again.
                         case Tabs.CaptureContacts:
+                        case Tabs.Finalise:
                             selectedTab = Tabs.CapturePhysical;
                             // Leaving the last capture step resets the Next label that SetTabFwd
                             // changed to Finished.
@@ -336,6 +339,7 @@ namespace EvbeVik
                             selectedTab = Tabs.SelectSuburbPostal;
                             break;
                         case Tabs.CaptureContacts:
+                        case Tabs.Finalise:
                             selectedTab = Tabs.CapturePostal;
                             SetNextTitle(constNext);
                             break;
@@ -375,6 +379,7 @@ namespace EvbeVik
                             selectedTab = Tabs.SelectSuburbPostal;
                             break;
                         case Tabs.CaptureContacts :
+                        case Tabs.Finalise:
                             selectedTab = Tabs.CapturePostal;
                             SetNextTitle(constNext);
                             break;

@@ -42,9 +42,6 @@ namespace EvbeVik
 		public override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
-			// Resets IsNewLicense to true on every create, so a false value set before this point
-			// does not survive.
-			IsNewLicense = true;
 		}
 
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -76,9 +73,9 @@ namespace EvbeVik
 				dialog.Items = ComboManager.LoadLicenseTypesAdditionalLicense ();
 			}
 
-			// With no saved type the dialog opens at the first item. A saved code that is not in
-			// the current list makes SelectedItemIndex throw here.
-			if (string.IsNullOrWhiteSpace (client.LicenseType))
+			// With no saved type, or one that is not in the current list, the dialog opens at the
+			// first item.
+			if (string.IsNullOrWhiteSpace (client.LicenseType) || SelectedItemIndex (client.LicenseType) < 0)
 			{
 				dialog.InSelectedIndex = 0;
 			}
@@ -157,7 +154,7 @@ namespace EvbeVik
 
 		/// <summary>
 		/// Turns a stored code into a display name, then finds its position in the list matching
-		/// IsNewLicense. A blank code gives -1, and an unknown code throws.
+		/// IsNewLicense. A blank code, or one that is not in that list, gives -1.
 		/// </summary>
 		public int SelectedItemIndex(string code)
 		{
@@ -190,7 +187,7 @@ namespace EvbeVik
 				}
 			}
 
-			throw new Exception ("SelectedItemIndex: Invalid Index");
+			return -1;
 		}
 
 		#endregion

@@ -155,13 +155,21 @@ namespace EvbeVik
         #region Mapping methods
         private void InitInitialMapLocation()
         {
-            // Gives the map fragment time to attach before setup is posted to the UI thread.
+            // Gives the map fragment time to attach before setup is posted to the UI thread. A
+            // fragment that has left its activity in the meantime drops the setup.
             Thread.Sleep(1000);
-            this.Activity.RunOnUiThread(() =>
+            Activity activity = this.Activity;
+            if (activity == null)
+                return;
+            activity.RunOnUiThread(() =>
                 {
-                    // Spins on the UI thread until the map exists; this blocks the UI for as long
-                    // as Map stays null.
-                    while (_mapFragment == null || _mapFragment.Map == null) { }
+                    // Until the map exists, the wait starts again on a worker thread, so the UI
+                    // thread stays free to load the map.
+                    if (_mapFragment == null || _mapFragment.Map == null)
+                    {
+                        ThreadPool.QueueUserWorkItem((o) => InitInitialMapLocation());
+                        return;
+                    }
                     this.InitMapping();
                 });
         }
@@ -371,8 +379,12 @@ namespace EvbeVik
 		}
 		public void MapsViewModel_RaiseCompletedFindPaypoints(object sender, FENRONO_Shared.ViewModels.ADSCompletedProcessEventArgs e)
         {
-			// Assumes the fragment is still attached; Activity is null after detach and this line
-			// then throws.
+			// A fragment that has left its activity drops the reply and stops listening.
+			if (this.Activity == null)
+			{
+				FENRONO_Shared.ViewModels.AppDataSource.AppDS.MapsViewModel.RaiseCompletedFindPaypoints -= MapsViewModel_RaiseCompletedFindPaypoints;
+				return;
+			}
 			this.Activity.RunOnUiThread(() =>
 			{
 				// remove the event handler

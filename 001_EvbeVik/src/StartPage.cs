@@ -164,9 +164,9 @@ namespace EvbeVik
             if (VisibleFragments)
             {
                 ISharedPreferences preferences = GetPreferences(FileCreationMode.Private);
-                // Defaults to 0 when nothing was saved. The value is a position, not a tab
-                // identity, so positions shift by one when the account tab is absent.
-                int actionBarIndex = preferences.GetInt(ACTION_BAR_INDEX, 0);
+                // Defaults to 0 when nothing was saved. The value counts the account tab even when
+                // it is absent, so it is shifted back by one then (the account tab itself gives 0).
+                int actionBarIndex = Math.Max(0, preferences.GetInt(ACTION_BAR_INDEX, 0) - (accountTabShown ? 0 : 1));
 
                 ActionBar.SetSelectedNavigationItem(actionBarIndex);
             }
@@ -375,7 +375,9 @@ namespace EvbeVik
                 //
                 // Keep the action bar index so that we can setup our tabs correctly on restart
                 //
-                int lastActionBarIndex = ActionBar.SelectedTab.Position;
+                // Counted as if the account tab were shown, so the index names the same tab after
+                // the account tab comes or goes.
+                int lastActionBarIndex = ActionBar.SelectedTab.Position + (accountTabShown ? 0 : 1);
 
                 ISharedPreferencesEditor editor = GetPreferences(FileCreationMode.Private).Edit();
                 editor.PutInt(ACTION_BAR_INDEX, lastActionBarIndex);
@@ -428,7 +430,7 @@ namespace EvbeVik
                 aboutTabListener.RestoreFragment();
 
                 ISharedPreferences preferences = GetPreferences(FileCreationMode.Private);
-                int actionBarIndex = preferences.GetInt(ACTION_BAR_INDEX, 0);
+                int actionBarIndex = Math.Max(0, preferences.GetInt(ACTION_BAR_INDEX, 0) - (accountTabShown ? 0 : 1));
 
 
                 ActionBar.SetSelectedNavigationItem(actionBarIndex);

@@ -139,6 +139,12 @@ namespace EvbeVik
         /// </summary>
         void AppDS_RaiseCompletedFindSuburb(object sender, ADSCompletedProcessEventArgs e)
         {
+            // A fragment that has left its activity drops the reply and stops listening.
+            if (this.Activity == null)
+            {
+                AppDataSource.AppDS.RaiseCompletedFindSuburb -= AppDS_RaiseCompletedFindSuburb;
+                return;
+            }
             this.Activity.RunOnUiThread(() =>
             {
                 AppDataSource.AppDS.RaiseCompletedFindSuburb -= AppDS_RaiseCompletedFindSuburb;
@@ -248,11 +254,11 @@ namespace EvbeVik
             // field is updated to that text.
             this.txtSuburbCityCodeSuburb.Text = CheckText(this.txtSuburbCityCodeSuburb.Text, FENRONO_Shared.Helpers.XAMLValidation.RegularExpressionAlphaNumeric);
 
-            // With fewer than three characters the list is cleared, but the flow below still runs
-            // and may set a new adapter.
+            // With fewer than three characters the list is cleared and nothing is searched.
             if (this.txtSuburbCityCodeSuburb.Text.Length < 3)
             {
                 listSuburbCityCode.Adapter = null;
+                return;
             }
 
             // Same text as the last service search: the full result already held is shown again

@@ -43,9 +43,10 @@ namespace EvbeVik
             if (forFrag == null)
             {
                 // Fragment.Instantiate needs the Java class name for T. For type About in
-                // namespace EvbeVik it is built as "evbevik.About".
+                // namespace EvbeVik it is built as "evbevik.About". The tag is the short name
+                // that RestoreFragment looks up.
                 forFrag = (T)Fragment.Instantiate(forActivity, GetFullClassName(typeof(T)));
-                transaction.Add(Resource.Id.TabContainer, forFrag, GetFullClassName(typeof(T)));
+                transaction.Add(Resource.Id.TabContainer, forFrag, GetClassName(typeof(T)));
             }
             else
             {

@@ -250,7 +250,10 @@ namespace EvbeVik
 					selectedTab = Tabs.SelectSuburbPhysical;
 					break;	
 				
+				// Finalise keeps the contacts form on screen, so Previous leaves it as it leaves
+				// the contacts step, without sending the update again.
 				case Tabs.CaptureContacts :
+				case Tabs.Finalise :
 					selectedTab = Tabs.CapturePhysical;
 					// Leaving the contacts step undoes the Finished caption set on the way
 					// forward.
@@ -269,6 +272,7 @@ namespace EvbeVik
 					selectedTab = Tabs.SelectSuburbPostal;
 					break;	
 				case Tabs.CaptureContacts :
+				case Tabs.Finalise :
 					selectedTab = Tabs.CapturePostal;
 					SetNextTitle (constNext);
 					break;
@@ -297,6 +301,7 @@ namespace EvbeVik
 					break;  
 				
 				case Tabs.CaptureContacts :
+				case Tabs.Finalise :
 					selectedTab = Tabs.CapturePostal;
 					SetNextTitle (constNext);
 					break;
@@ -673,6 +678,7 @@ namespace EvbeVik
 				if (e.Exception != null) {
 					// end busy state
 					EndBusy ();
+					ShowErrorAsync (e.Exception);
 				    return;
 				}
 				
