@@ -49,6 +49,7 @@ namespace FENRONO.Tests
 
         [Theory]
         [InlineData("800101", "")]
+        [InlineData("000229", "")]  // 29 February 2000
         [InlineData("800230", IdDateMessage)]
         [InlineData("80010", "The date part of the id number entered is not numeric or is the incorrect length.")]
         public void IDNumberShortCheck_ChecksOnlyTheBirthDate(string datePart, string expected)

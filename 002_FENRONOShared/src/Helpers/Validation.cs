@@ -487,7 +487,7 @@ namespace FENRONO_Shared.Helpers
 
             try
             {
-                DateTime dt = new DateTime(Convert.ToInt32(sIDNumber.Substring(0, 2)), Convert.ToInt32(sIDNumber.Substring(2, 2)), Convert.ToInt32(sIDNumber.Substring(4, 2)));
+                DateTime dt = new DateTime(2000 + Convert.ToInt32(sIDNumber.Substring(0, 2)), Convert.ToInt32(sIDNumber.Substring(2, 2)), Convert.ToInt32(sIDNumber.Substring(4, 2)));
 
                 if (dt == DateTime.MinValue || dt == DateTime.MaxValue)
                     return "The birth date part of the id number entered is not a valid date.";
