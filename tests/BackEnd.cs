@@ -22,10 +22,7 @@ namespace FENRONO.Tests
 
         public BackEndFixture()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = FreePort();
             App = StandIn.Start(port, Log);
             Environment.SetEnvironmentVariable("FENRONO_SERVICE_URL", "http://127.0.0.1:" + port + "/FENRONOBasicServer.svc");
             Environment.SetEnvironmentVariable("BING_MAPS_SERVICE_URL", "http://127.0.0.1:" + port + "/");
@@ -39,6 +36,16 @@ namespace FENRONO.Tests
         public string LastPin(string cell)
         {
             return StandIn.LastPin(Log.ToString(), cell);
+        }
+
+        /// <summary>A 127.0.0.1 port that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         private static int nextCell = 100000;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using AndroidStandIn;
 using FENRONO_Shared.ResourceStrings;
@@ -155,10 +153,7 @@ namespace FENRONO.Tests
                 device.Execute("type txtPhoneEmailDetailsEmail js@example.com");
 
                 // The network drops once the account is open, so the refresh after it fails.
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                string closed = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/FENRONOBasicServer.svc";
-                listener.Stop();
+                string closed = "http://127.0.0.1:" + BackEndFixture.FreePort() + "/FENRONOBasicServer.svc";
                 string url = Environment.GetEnvironmentVariable("FENRONO_SERVICE_URL");
                 EventHandler<ADSCompletedProcessEventArgs> drop = (sender, e) => Environment.SetEnvironmentVariable("FENRONO_SERVICE_URL", closed);
                 AppDataSource.AppDS.RaiseCompletedCreateNewAccount += drop;

@@ -73,16 +73,9 @@ namespace EvbeVik
 				dialog.Items = ComboManager.LoadLicenseTypesAdditionalLicense ();
 			}
 
-			// With no saved type, or one that is not in the current list, the dialog opens at the
-			// first item.
-			if (string.IsNullOrWhiteSpace (client.LicenseType) || SelectedItemIndex (client.LicenseType) < 0)
-			{
-				dialog.InSelectedIndex = 0;
-			}
-			else
-			{
-				dialog.InSelectedIndex = SelectedItemIndex (client.LicenseType);
-			}
+			// With no saved type, or one that is not in the current list (index -1), the dialog
+			// opens at the first item.
+			dialog.InSelectedIndex = Math.Max (0, SelectedItemIndex (client.LicenseType));
 
 			dialog.RaiseDialogCompleted += new EventHandler<EventArgs> (DialogCompleted);
 			dialog.Show (FragmentManager, "LoadLicenseTypes");

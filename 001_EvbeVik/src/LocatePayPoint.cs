@@ -379,17 +379,12 @@ namespace EvbeVik
 		}
 		public void MapsViewModel_RaiseCompletedFindPaypoints(object sender, FENRONO_Shared.ViewModels.ADSCompletedProcessEventArgs e)
         {
-			// A fragment that has left its activity drops the reply and stops listening.
+			// remove the event handler; a fragment that has left its activity then drops the reply
+			FENRONO_Shared.ViewModels.AppDataSource.AppDS.MapsViewModel.RaiseCompletedFindPaypoints -= MapsViewModel_RaiseCompletedFindPaypoints;
 			if (this.Activity == null)
-			{
-				FENRONO_Shared.ViewModels.AppDataSource.AppDS.MapsViewModel.RaiseCompletedFindPaypoints -= MapsViewModel_RaiseCompletedFindPaypoints;
 				return;
-			}
 			this.Activity.RunOnUiThread(() =>
 			{
-				// remove the event handler
-				FENRONO_Shared.ViewModels.AppDataSource.AppDS.MapsViewModel.RaiseCompletedFindPaypoints -= MapsViewModel_RaiseCompletedFindPaypoints;
-				
 				if (e.Exception != null)
 				{
 					this.EndBusy();

@@ -163,14 +163,22 @@ namespace EvbeVik
 
             if (VisibleFragments)
             {
-                ISharedPreferences preferences = GetPreferences(FileCreationMode.Private);
-                // Defaults to 0 when nothing was saved. The value counts the account tab even when
-                // it is absent, so it is shifted back by one then (the account tab itself gives 0).
-                int actionBarIndex = Math.Max(0, preferences.GetInt(ACTION_BAR_INDEX, 0) - (accountTabShown ? 0 : 1));
+                int actionBarIndex = SavedTabPosition();
 
                 ActionBar.SetSelectedNavigationItem(actionBarIndex);
             }
         }
+        /// <summary>
+        /// The saved tab index, 0 when nothing was saved. It counts the account tab even when that
+        /// tab is absent (see OnSaveInstanceState), so it is shifted back by one then; the account
+        /// tab itself gives 0.
+        /// </summary>
+        int SavedTabPosition()
+        {
+            ISharedPreferences preferences = GetPreferences(FileCreationMode.Private);
+            return Math.Max(0, preferences.GetInt(ACTION_BAR_INDEX, 0) - (accountTabShown ? 0 : 1));
+        }
+
         protected override void OnStop()
         {
             base.OnStop();
@@ -429,8 +437,7 @@ namespace EvbeVik
                 paypointsTabListener.RestoreFragment();
                 aboutTabListener.RestoreFragment();
 
-                ISharedPreferences preferences = GetPreferences(FileCreationMode.Private);
-                int actionBarIndex = Math.Max(0, preferences.GetInt(ACTION_BAR_INDEX, 0) - (accountTabShown ? 0 : 1));
+                int actionBarIndex = SavedTabPosition();
 
 
                 ActionBar.SetSelectedNavigationItem(actionBarIndex);

@@ -134,21 +134,17 @@ namespace EvbeVik
         #region AppDS
 
         /// <summary>
-        /// Handler for a single search: it unsubscribes itself on the UI thread, so each FindSuburb
-        /// needs its own subscription made just before the call.
+        /// Handler for a single search: it unsubscribes itself, so each FindSuburb needs its own
+        /// subscription made just before the call. A fragment that has left its activity drops
+        /// the reply.
         /// </summary>
         void AppDS_RaiseCompletedFindSuburb(object sender, ADSCompletedProcessEventArgs e)
         {
-            // A fragment that has left its activity drops the reply and stops listening.
+            AppDataSource.AppDS.RaiseCompletedFindSuburb -= AppDS_RaiseCompletedFindSuburb;
             if (this.Activity == null)
-            {
-                AppDataSource.AppDS.RaiseCompletedFindSuburb -= AppDS_RaiseCompletedFindSuburb;
                 return;
-            }
             this.Activity.RunOnUiThread(() =>
             {
-                AppDataSource.AppDS.RaiseCompletedFindSuburb -= AppDS_RaiseCompletedFindSuburb;
-
                 if (e.Exception != null)
                 {
                     EndBusy();
