@@ -16,7 +16,7 @@ namespace AndroidStandIn.Device
             string resources = FindResources();
             if (resources == null)
             {
-                Console.Error.WriteLine("cannot find 001_EvbeVik/Resources above " + Directory.GetCurrentDirectory());
+                Console.Error.WriteLine("cannot find EvbeVik/Resources above " + Directory.GetCurrentDirectory());
                 return 1;
             }
             using (var device = new DeviceRunner(Assembly.Load("EvbeVik"), resources))
@@ -37,7 +37,7 @@ namespace AndroidStandIn.Device
         }
 
         /// <summary>
-        /// The app's Resources folder: 001_EvbeVik/Resources found by walking up from the current directory, then
+        /// The app's Resources folder: EvbeVik/Resources found by walking up from the current directory, then
         /// from the program's own; else the copy the app's build puts beside its dll.
         /// </summary>
         static string FindResources()
@@ -45,7 +45,7 @@ namespace AndroidStandIn.Device
             foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
                 for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
                 {
-                    string candidate = Path.Combine(dir.FullName, "001_EvbeVik", "Resources");
+                    string candidate = Path.Combine(dir.FullName, "EvbeVik", "Resources");
                     if (Directory.Exists(candidate))
                         return candidate;
                 }
