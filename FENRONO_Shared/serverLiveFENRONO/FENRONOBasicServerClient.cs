@@ -253,12 +253,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndTestLogon(System.IAsyncResult result) {
-            bool TestLogonResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndTestLogon(result);
-
-            object[] _args = new object[1];
-			_args[0] = TestLogonResult;
-			return _args;
-
+            bool retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndTestLogon(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnTestLogonCompleted(object state) {
@@ -313,12 +310,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndRegisterAsNewUser(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndRegisterAsNewUser(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnRegisterAsNewUserCompleted(object state) {
@@ -374,12 +367,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndValidateOTP(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndValidateOTP(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnValidateOTPCompleted(object state) {
@@ -435,12 +424,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndReSendOTP(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndReSendOTP(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnReSendOTPCompleted(object state) {
@@ -496,12 +481,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndResetPassword(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndResetPassword(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnResetPasswordCompleted(object state) {
@@ -557,12 +538,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndChangePassword(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndChangePassword(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnChangePasswordCompleted(object state) {
@@ -618,12 +595,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndGetLoginDetails(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetLoginDetails(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnGetLoginDetailsCompleted(object state) {
@@ -679,12 +652,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndLoadCCPayment(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.CCReceiptsMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.CCReceiptsMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLoadCCPayment(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnLoadCCPaymentCompleted(object state) {
@@ -740,12 +709,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndUpdateClientDetails(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUpdateClientDetails(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnUpdateClientDetailsCompleted(object state) {
@@ -801,12 +766,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndGetStatement(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.StatementMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.StatementMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetStatement(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnGetStatementCompleted(object state) {
@@ -862,12 +823,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndLogCIMQuery(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.CRMMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.CRMMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLogCIMQuery(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnLogCIMQueryCompleted(object state) {
@@ -923,12 +880,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndUnRegister(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUnRegister(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnUnRegisterCompleted(object state) {
@@ -984,12 +937,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndFindClosestPaypoints(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.PayPointMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.PayPointMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindClosestPaypoints(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnFindClosestPaypointsCompleted(object state) {
@@ -1045,12 +994,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndFindSuburb(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.AddressMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.AddressMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindSuburb(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnFindSuburbCompleted(object state) {
@@ -1106,12 +1051,8 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		private object[] OnEndCreateNewAccountAndOrLicense(System.IAsyncResult result) {
 			FENRONO_Shared.serverLiveFENRONO.ClientMessage message = base.GetDefaultValueForInitialization<FENRONO_Shared.serverLiveFENRONO.ClientMessage>();
 			((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndCreateNewAccountAndOrLicense(ref message, result);
-
-
-            object[] _args = new object[1];
-			_args[0] = message;
-			return _args;
-
+			return new object[] {
+					message};
 		}
 		
 		private void OnCreateNewAccountAndOrLicenseCompleted(object state) {
@@ -1165,12 +1106,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndRegisterAsNewUserMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage RegisterAsNewUserMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndRegisterAsNewUserMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = RegisterAsNewUserMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndRegisterAsNewUserMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnRegisterAsNewUserMobiCompleted(object state) {
@@ -1224,12 +1162,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndValidateOTPMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage ValidateOTPMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndValidateOTPMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = ValidateOTPMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndValidateOTPMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnValidateOTPMobiCompleted(object state) {
@@ -1283,12 +1218,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndReSendOTPMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage ReSendOTPMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndReSendOTPMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = ReSendOTPMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndReSendOTPMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnReSendOTPMobiCompleted(object state) {
@@ -1342,12 +1274,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndResetPasswordMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage ResetPasswordMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndResetPasswordMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = ResetPasswordMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndResetPasswordMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnResetPasswordMobiCompleted(object state) {
@@ -1401,12 +1330,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndChangePasswordMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage ChangePasswordMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndChangePasswordMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = ChangePasswordMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndChangePasswordMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnChangePasswordMobiCompleted(object state) {
@@ -1460,12 +1386,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndGetLoginDetailsMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage GetLoginDetailsMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetLoginDetailsMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = GetLoginDetailsMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetLoginDetailsMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnGetLoginDetailsMobiCompleted(object state) {
@@ -1519,12 +1442,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndLoadCCPaymentMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.CCReceiptsMessage LoadCCPaymentMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLoadCCPaymentMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = LoadCCPaymentMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.CCReceiptsMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLoadCCPaymentMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnLoadCCPaymentMobiCompleted(object state) {
@@ -1578,12 +1498,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndUpdateClientDetailsMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage UpdateClientDetailsMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUpdateClientDetailsMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = UpdateClientDetailsMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUpdateClientDetailsMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnUpdateClientDetailsMobiCompleted(object state) {
@@ -1637,12 +1554,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndGetStatementMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.StatementMessage GetStatementMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetStatementMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = GetStatementMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.StatementMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndGetStatementMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnGetStatementMobiCompleted(object state) {
@@ -1696,12 +1610,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndLogCIMQueryMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.CRMMessage LogCIMQueryMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLogCIMQueryMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = LogCIMQueryMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.CRMMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndLogCIMQueryMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnLogCIMQueryMobiCompleted(object state) {
@@ -1755,12 +1666,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndUnRegisterMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage UnRegisterMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUnRegisterMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = UnRegisterMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndUnRegisterMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnUnRegisterMobiCompleted(object state) {
@@ -1814,12 +1722,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndFindClosestPaypointsMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.PayPointMessage FindClosestPaypointsMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindClosestPaypointsMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = FindClosestPaypointsMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.PayPointMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindClosestPaypointsMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnFindClosestPaypointsMobiCompleted(object state) {
@@ -1873,12 +1778,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndFindSuburbMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.AddressMessage FindSuburbMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindSuburbMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = FindSuburbMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.AddressMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndFindSuburbMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnFindSuburbMobiCompleted(object state) {
@@ -1932,12 +1834,9 @@ namespace FENRONO_Shared.serverLiveFENRONO {
 		}
 		
 		private object[] OnEndCreateNewAccountAndOrLicenseMobi(System.IAsyncResult result) {
-            FENRONO_Shared.serverLiveFENRONO.ClientMessage CreateNewAccountAndOrLicenseMobiResult = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndCreateNewAccountAndOrLicenseMobi(result);
-
-            object[] _args = new object[1];
-			_args[0] = CreateNewAccountAndOrLicenseMobiResult;
-			return _args;
-
+            FENRONO_Shared.serverLiveFENRONO.ClientMessage retVal = ((FENRONO_Shared.serverLiveFENRONO.FENRONOBasicServer)(this)).EndCreateNewAccountAndOrLicenseMobi(result);
+			return new object[] {
+					retVal};
 		}
 		
 		private void OnCreateNewAccountAndOrLicenseMobiCompleted(object state) {

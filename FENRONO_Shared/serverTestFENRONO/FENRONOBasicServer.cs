@@ -3,58 +3,25 @@
 namespace FENRONO_Shared.serverTestFENRONO {
     
     
-    /// <summary>
-    /// Client-side contract for the account service. Every operation uses the Begin/End
-    /// asynchronous pattern, and WCF treats each pair as one operation named after the Begin method
-    /// without its prefix, so both halves must be renamed together. The string pieces joined with +
-    /// are concatenated at compile time, so the line breaks inside them do not change the value.
-    /// ConfigurationName resolves to "serverTestFENRONO.FENRONOBasicServer", the contract name that a
-    /// client endpoint configuration must use to bind to this interface.
-    /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.ServiceModel.ServiceContractAttribute(Namespace="https://selfservice.example/FENRONOTest.Web/Services", ConfigurationName="s" +
         "erverTestFENRONO.FENRONOBasicServer")]
     public interface FENRONOBasicServer {
         
-        /// <summary>
-        /// Action and ReplyAction must match the service's exactly, or calls are not dispatched and
-        /// replies are not matched. TestLogon sends only the credentials and returns a bool through
-        /// EndTestLogon. A ServerAPIFault declared here reaches the caller as a
-        /// FaultException&lt;ServerAPIFault&gt;, thrown when the End method runs, not from Begin.
-        /// The fault's Namespace differs from the contract namespace and must match the server's
-        /// data contract namespace, or the fault detail will not deserialize.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/TestLogon", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/TestLogonResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/TestLogonServerAPIFaultFa" +
             "ult", Name="ServerAPIFault", Namespace="http://schemas.datacontract.org/2004/07/FENRONO.Web.Services")]
         global::System.IAsyncResult BeginTestLogon(string uid, string pwd, global::System.AsyncCallback callback, object asyncState);
         
-        /// <summary>
-        /// Pass the IAsyncResult returned by the matching Begin call, usually from inside the
-        /// callback. Transport errors and declared faults surface from this call.
-        /// </summary>
         bool EndTestLogon(global::System.IAsyncResult result);
         
-        /// <summary>
-        /// In the operations without the Mobi suffix, the message is both request and reply. Begin
-        /// sends it, and End writes the server's copy back through its own ref argument. Results
-        /// must therefore be read from the variable passed to End, not from the one given to Begin.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LoadCCPayment", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LoadCCPaymentResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LoadCCPaymentServerAPIFa" +
             "ultFault", Name="ServerAPIFault", Namespace="http://schemas.datacontract.org/2004/07/FENRONO.Web.Services")]
         global::System.IAsyncResult BeginLoadCCPayment(ref CCReceiptsMessage message, string uid, string pwd, global::System.AsyncCallback callback, object asyncState);
         
-        /// <summary>
-        /// The reply overwrites the variable passed here. Passing a different variable from the one
-        /// given to Begin is allowed, but only this variable receives the result.
-        /// </summary>
         void EndLoadCCPayment(ref CCReceiptsMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// A StatementMessage carries both the statement request and the returned statement data,
-        /// following the ref convention above.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/GetStatement", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/GetStatementRespo" +
             "nse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/GetStatementServerAPIFau" +
@@ -63,10 +30,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndGetStatement(ref StatementMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// A PayPointMessage carries both the search input and the pay points found, following the
-        /// same ref convention.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindClosestPaypo" +
             "ints", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindClosestPaypointsRes" +
             "ponse")]
@@ -76,11 +39,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndFindClosestPaypoints(ref PayPointMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// Several operations share ClientMessage, so the Action alone decides which server method
-        /// handles a given message. Copying an attribute block without changing its Action string
-        /// would call the wrong operation.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/RegisterAsNewUse" +
             "r", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/RegisterAsNewUserRespons" +
             "e")]
@@ -90,10 +48,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndRegisterAsNewUser(ref ClientMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// ValidateOTP and ReSendOTP take the same ClientMessage as registration. The server reads
-        /// whatever fields each step needs from that message.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/ValidateOTP", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/ValidateOTPRes" +
             "ponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/ValidateOTPServerAP" +
@@ -143,10 +97,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndUpdateClientDetails(ref ClientMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// LogCIMQuery is the only operation that uses CRMMessage. Its reply comes back through
-        /// EndLogCIMQuery's ref argument.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LogCIMQuery", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LogCIMQueryRespon" +
             "se")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LogCIMQueryServer" +
@@ -163,10 +113,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndUnRegister(ref ClientMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// FindSuburb sends and receives an AddressMessage by ref, like the other operations
-        /// without the Mobi suffix.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindSuburb", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindSuburbResponse" +
             "")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(ServerAPIFault), Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindSuburbServerAPI" +
@@ -175,10 +121,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndFindSuburb(ref AddressMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// The name CreateNewAccountAndOrLicense is part of the Action string, so it must stay
-        /// exactly as it is to match the service.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/CreateNewAccountAndO" +
             "rLicense", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/CreateNewAccountAndOr" +
             "LicenseResponse")]
@@ -188,11 +130,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         void EndCreateNewAccountAndOrLicense(ref ClientMessage message, global::System.IAsyncResult result);
         
-        /// <summary>
-        /// The Mobi variants pass the message by value instead. Begin sends it, and End returns the
-        /// server's reply as a newly deserialized object. Use the returned object, because the
-        /// instance passed to Begin is not updated.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/RegisterAsNewUse" +
             "rMobi", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/RegisterAsNewUserMob" +
             "iResponse")]
@@ -200,10 +137,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
             "biServerAPIFaultFault", Name="ServerAPIFault", Namespace="http://schemas.datacontract.org/2004/07/FENRONO.Web.Services")]
         global::System.IAsyncResult BeginRegisterAsNewUserMobi(ClientMessage message, string uid, string pwd, global::System.AsyncCallback callback, object asyncState);
         
-        /// <summary>
-        /// The return value is the reply message, not a success flag. Server-side failures arrive
-        /// as exceptions from this call.
-        /// </summary>
         ClientMessage EndRegisterAsNewUserMobi(global::System.IAsyncResult result);
         
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/ValidateOTPMobi" +
@@ -251,10 +184,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         ClientMessage EndGetLoginDetailsMobi(global::System.IAsyncResult result);
         
-        /// <summary>
-        /// Card payments in the Mobi form send a CCReceiptsMessage and return the reply as a
-        /// separate CCReceiptsMessage.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LoadCCPaymentM" +
             "obi", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/LoadCCPaymentMobiRe" +
             "sponse")]
@@ -262,9 +191,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
             "iServerAPIFaultFault", Name="ServerAPIFault", Namespace="http://schemas.datacontract.org/2004/07/FENRONO.Web.Services")]
         global::System.IAsyncResult BeginLoadCCPaymentMobi(CCReceiptsMessage message, string uid, string pwd, global::System.AsyncCallback callback, object asyncState);
         
-        /// <summary>
-        /// Read payment results from this returned object, not from the message that was sent.
-        /// </summary>
         CCReceiptsMessage EndLoadCCPaymentMobi(global::System.IAsyncResult result);
         
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/UpdateClientDe" +
@@ -276,9 +202,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         ClientMessage EndUpdateClientDetailsMobi(global::System.IAsyncResult result);
         
-        /// <summary>
-        /// The Mobi statement call returns the statement data in a new StatementMessage.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/GetStatementMo" +
             "bi", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/GetStatementMobiResp" +
             "onse")]
@@ -306,10 +229,6 @@ namespace FENRONO_Shared.serverTestFENRONO {
         
         ClientMessage EndUnRegisterMobi(global::System.IAsyncResult result);
         
-        /// <summary>
-        /// The Mobi pay point search returns the results in a new PayPointMessage rather than
-        /// filling the one that was sent.
-        /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindClosestPa" +
             "ypointsMobi", ReplyAction="https://selfservice.example/FENRONOTest.Web/Services/FENRONOBasicServer/FindClosestPay" +
             "pointsMobiResponse")]
@@ -338,27 +257,15 @@ namespace FENRONO_Shared.serverTestFENRONO {
         ClientMessage EndCreateNewAccountAndOrLicenseMobi(global::System.IAsyncResult result);
     }
 
-    /// <summary>
-    /// DataContractSerializer writes enum members by name, not by number. Renaming a member changes
-    /// what goes over the wire, and Name and Namespace must match the service's contract. A reply
-    /// that holds a member not declared here fails to deserialize.
-    /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="CardType", Namespace="http://schemas.datacontract.org/2004/07/ASDDomainModel")]
     public enum CardType : int {
-        /// <summary>
-        /// Mastercard is 0, so an unset CardType field or default(CardType) reads as Mastercard.
-        /// </summary>
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
         Mastercard = 0,
 
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
         Visa = 1,
 
-        /// <summary>
-        /// Other is serialized by its own name like the other members and is not a default. The
-        /// default is still Mastercard.
-        /// </summary>
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
         Other = 2,
     }
