@@ -31,9 +31,7 @@ namespace FENRONO_Shared.Converters
 
                 // The text must be "yyyy/MM". The separator at index 4 is skipped, and the day is
                 // always set to 1. Text shorter than seven characters throws.
-                DateTime result = new DateTime(System.Convert.ToInt32(text.Substring(0, 4)), System.Convert.ToInt32(text.Substring(5, 2)), 1);
-
-                return result;
+                return new DateTime(System.Convert.ToInt32(text.Substring(0, 4)), System.Convert.ToInt32(text.Substring(5, 2)), 1);
             }
             else
             {

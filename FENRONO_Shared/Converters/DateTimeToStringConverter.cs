@@ -16,7 +16,7 @@ namespace FENRONO_Shared.Converters
                     return null;
                 }
 
-                return string.Format("{0:D4}/{1:D2}/{2:D2}", ((DateTime) value).Year, ((DateTime) value).Month, ((DateTime) value).Day);
+                return string.Format("{0:D4}/{1:D2}/{2:D2}", dt.Year, dt.Month, dt.Day);
             }
             else
             {
@@ -36,9 +36,7 @@ namespace FENRONO_Shared.Converters
                 // The text must be "yyyy/MM/dd" with separators at index 4 and 7. For example,
                 // "2014/03/17" gives 17 March 2014. Shorter text throws, and an impossible date
                 // throws from the DateTime constructor.
-                DateTime result = new DateTime(System.Convert.ToInt32(text.Substring(0, 4)), System.Convert.ToInt32(text.Substring(5, 2)), System.Convert.ToInt32(text.Substring(8, 2)));
-
-                return result;
+                return new DateTime(System.Convert.ToInt32(text.Substring(0, 4)), System.Convert.ToInt32(text.Substring(5, 2)), System.Convert.ToInt32(text.Substring(8, 2)));
             }
             else
             {

@@ -12,7 +12,7 @@ namespace FENRONO_Shared.Converters
             {
                 // Zero shows as an empty field, so a field left blank and a real zero look the
                 // same.
-                if ((decimal)value == (decimal)0)
+                if ((decimal)value == 0)
                     return "";
                 else
                     return System.Convert.ToString(value);

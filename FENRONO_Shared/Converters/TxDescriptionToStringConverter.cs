@@ -11,10 +11,9 @@ namespace FENRONO_Shared.Converters
         {
             if (value is string)
             {
-                string name = (string)value;
                 // Runs of whitespace, including tabs and line breaks, are collapsed into one
                 // space. Leading and trailing whitespace is reduced to one space, not removed.
-                return Regex.Replace(name, @"\s+", " ");
+                return Regex.Replace((string)value, @"\s+", " ");
             }
             else
             {

@@ -20,9 +20,7 @@ namespace FENRONO_Shared.Helpers
 
             // Sorting is by name, not by the order the items were added, so the lists show
             // alphabetically.
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadLicenseTypesAdditionalLicense()
@@ -31,9 +29,7 @@ namespace FENRONO_Shared.Helpers
 
             items.Add(ListItem.MakeItem("Second Property / Holiday Home"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadProvinces()
@@ -50,9 +46,7 @@ namespace FENRONO_Shared.Helpers
             items.Add(ListItem.MakeItem("North West"));
             items.Add(ListItem.MakeItem("Northern Cape"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-            
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadTitles()
@@ -65,9 +59,7 @@ namespace FENRONO_Shared.Helpers
             items.Add(ListItem.MakeItem("Dr"));
             items.Add(ListItem.MakeItem("Professor"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadQueryTypes()
@@ -95,9 +87,7 @@ namespace FENRONO_Shared.Helpers
 
             // Sorting uses the localized text, so the order of the query categories can change
             // with the language.
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadContactPrefs()
@@ -107,9 +97,7 @@ namespace FENRONO_Shared.Helpers
             items.Add(ListItem.MakeItem("SMS"));
             items.Add(ListItem.MakeItem("Email"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         public static List<ListItem> LoadCCTypes()
@@ -120,9 +108,7 @@ namespace FENRONO_Shared.Helpers
             items.Add(ListItem.MakeItem("MasterCard"));
             items.Add(ListItem.MakeItem("Other"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         /// <summary>
@@ -146,9 +132,7 @@ namespace FENRONO_Shared.Helpers
             items.Add(ListItem.MakeItem("11 / November"));
             items.Add(ListItem.MakeItem("12 / December"));
 
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
 
         /// <summary>
@@ -186,9 +170,7 @@ namespace FENRONO_Shared.Helpers
 
             // The years are sorted as strings. This gives numeric order only while every year has
             // four digits.
-            List<ListItem> sorted = items.OrderBy(p => p.Name).ToList();
-
-            return sorted;
+            return items.OrderBy(p => p.Name).ToList();
         }
     }
 }

@@ -17,9 +17,7 @@ namespace FENRONO_Shared.Helpers
         /// </summary>
         public static string CleanseText(string text, string format)
         {
-            string regex = format;
-
-            Regex r = new Regex(regex);
+            Regex r = new Regex(format);
             bool boolIsMatch = false;
             StringBuilder returnValue = new StringBuilder();
 
@@ -76,21 +74,21 @@ namespace FENRONO_Shared.Helpers
             return isValid;
         }
 
-        public static bool ValidateNumericField(string cellNo, int length)
+        public static bool ValidateNumericField(string value, int length)
         {
             bool isValid = true;
-            if (!string.IsNullOrEmpty(cellNo))
+            if (!string.IsNullOrEmpty(value))
             {
                 // Length and parse are both checked, so a value of the right length with a
                 // non-digit fails, and so does a digit string of the wrong length. No sign or
                 // white space is allowed, as callers read each character as a digit.
-                if (cellNo.Length != length)
+                if (value.Length != length)
                 {
                     isValid = false;
                 }
 
                 long num = 0;
-                if (!Int64.TryParse(cellNo, System.Globalization.NumberStyles.None, null, out num))
+                if (!Int64.TryParse(value, System.Globalization.NumberStyles.None, null, out num))
                 {
                     isValid = false;
                 }
@@ -104,13 +102,13 @@ namespace FENRONO_Shared.Helpers
             return isValid;
         }
 
-        public static bool ValidateNumericField(string cellNo)
+        public static bool ValidateNumericField(string value)
         {
             bool isValid = true;
-            if (!string.IsNullOrEmpty(cellNo))
+            if (!string.IsNullOrEmpty(value))
             {
                 long num = 0;
-                if (!Int64.TryParse(cellNo, out num))
+                if (!Int64.TryParse(value, out num))
                 {
                     isValid = false;
                 }
@@ -124,15 +122,15 @@ namespace FENRONO_Shared.Helpers
             return isValid;
         }
 
-        public static bool ValidateMoneyField(string cellNo)
+        public static bool ValidateMoneyField(string value)
         {
             bool isValid = true;
-            if (!string.IsNullOrEmpty(cellNo))
+            if (!string.IsNullOrEmpty(value))
             {
                 decimal num = 0;
                 // decimal.TryParse uses the current culture, so which decimal separator is
                 // accepted depends on the device settings.
-                if (!decimal.TryParse(cellNo, out num))
+                if (!decimal.TryParse(value, out num))
                 {
                     isValid = false;
                 }
@@ -164,9 +162,9 @@ namespace FENRONO_Shared.Helpers
                 return false;
 
             //Prefix must be between 71 - 98
-            int sAccountNumber = Convert.ToInt32(phone.Substring(0, 3));
+            int prefix = Convert.ToInt32(phone.Substring(0, 3));
 
-            if (sAccountNumber > 70 && sAccountNumber < 99)
+            if (prefix > 70 && prefix < 99)
                 return true;
             else
                 return false;
@@ -315,7 +313,7 @@ namespace FENRONO_Shared.Helpers
             }
 
 
-            int checkDigit;
+            int nextMultipleOfTen;
             // The sum is padded to three digits so the tens can be read by position. The result is
             // the amount needed to reach the next multiple of ten. Sum 47 gives "047", last digit
             // not 0, so (04 + 1) * 10 = 50 and the key is 3. Sum 40 gives "040", so 4 * 10 = 40
@@ -323,17 +321,17 @@ namespace FENRONO_Shared.Helpers
             string strCheck = sumOfResults.ToString("000");
             if (strCheck.Substring(strCheck.Length - 1, 1) == "0")
             {
-                checkDigit = Convert.ToInt32(strCheck.Substring(1, 1)) * 10;
+                nextMultipleOfTen = Convert.ToInt32(strCheck.Substring(1, 1)) * 10;
             }
             else
             {
-                checkDigit = (Convert.ToInt32(strCheck.Substring(0, 2)) + 1) * 10;
+                nextMultipleOfTen = (Convert.ToInt32(strCheck.Substring(0, 2)) + 1) * 10;
             }
 
-            int ouputKey = checkDigit - sumOfResults;
+            int checkDigit = nextMultipleOfTen - sumOfResults;
             // The key is compared as text with the last character, so it must come out as a single
             // digit to ever match.
-            if (sAccountNumber.Substring(sAccountNumber.Length - 1, 1) == Convert.ToString(ouputKey))
+            if (sAccountNumber.Substring(sAccountNumber.Length - 1, 1) == Convert.ToString(checkDigit))
                 return "";
 
             return "Check digit validation failed. Please try again.";
@@ -402,8 +400,7 @@ namespace FENRONO_Shared.Helpers
                     checkDigit = 10 - Convert.ToInt32(final_checksum.Substring(final_checksum.Length - 1, 1));
                 }
 
-                string test = csInputNumbers + Convert.ToString(checkDigit);
-                idList.Add(test);
+                idList.Add(csInputNumbers + Convert.ToString(checkDigit));
 
             }
 
