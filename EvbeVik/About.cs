@@ -22,9 +22,7 @@ namespace EvbeVik
         public override Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
 
-            var view = inflater.Inflate(Resource.Layout.About, container, false);
-
-            return view;
+            return inflater.Inflate(Resource.Layout.About, container, false);
         }
 
 

@@ -84,8 +84,7 @@ namespace EvbeVik
         /// </summary>
         protected string CheckText(string input, string format)
         {
-            string result = Validation.CleanseText(input, format);
-            return result;
+            return Validation.CleanseText(input, format);
         }
         public virtual void StartBusy(string message)
         {

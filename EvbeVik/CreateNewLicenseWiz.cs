@@ -408,41 +408,41 @@ namespace EvbeVik
                 case Tabs.SelectLicenseType:
                     if (ctlLicenseType != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlLicenseType);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlLicenseType);
+                        transaction.Commit();
                     }
                     break;
                 case Tabs.CaptureBusiness:
                     if (ctlBusinessDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlBusinessDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlBusinessDetails);
+                        transaction.Commit();
                     }
                    break;
                 case Tabs.CapturePersonal:
                     if (ctlPersonalDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlPersonalDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlPersonalDetails);
+                        transaction.Commit();
                     }
                    break;
                 case Tabs.SelectAddress:
                     if (ctlAddressType != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlAddressType);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlAddressType);
+                        transaction.Commit();
                     }
                     break;
                 case Tabs.SelectSuburbPhysical:
                     if (ctlSuburbCityCode != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlSuburbCityCode);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlSuburbCityCode);
+                        transaction.Commit();
                     }
                     // This is set even if the fragment is null, and would then throw. The same
                     // control serves both suburb steps, so it must be told which address it is
@@ -452,43 +452,43 @@ namespace EvbeVik
                 case Tabs.SelectSuburbPostal:
                     if (ctlSuburbCityCode != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlSuburbCityCode);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlSuburbCityCode);
+                        transaction.Commit();
                     }
                     ctlSuburbCityCode.CurrentAddressType = FENRONO_Shared.Helpers.AddressType.POSTAL;
                     break;
                 case Tabs.CapturePhysical:
                     if (ctlPhysicalAddressDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlPhysicalAddressDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlPhysicalAddressDetails);
+                        transaction.Commit();
                     }
                     break;
                 case Tabs.CapturePostal:
                     if (ctlPostalAddressDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlPostalAddressDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlPostalAddressDetails);
+                        transaction.Commit();
                     }
                     break;
                 case Tabs.CaptureContacts:
                     if (ctlPhoneEmailDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlPhoneEmailDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlPhoneEmailDetails);
+                        transaction.Commit();
                     }
                     break;
                  // The Finalise step keeps the contacts form on screen while the submission runs.
                  case Tabs.Finalise:
                     if (ctlPhoneEmailDetails != null)
                     {
-                        var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                        FragmentTransaction.Show(ctlPhoneEmailDetails);
-                        FragmentTransaction.Commit();
+                        var transaction = GetFragmentManagerCompat().BeginTransaction();
+                        transaction.Show(ctlPhoneEmailDetails);
+                        transaction.Commit();
                     }
                     break;
             }
@@ -502,58 +502,58 @@ namespace EvbeVik
         {
             if (ctlLicenseType != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlLicenseType);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlLicenseType);
+                transaction.Commit();
             }
 
             if (ctlBusinessDetails != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlBusinessDetails);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlBusinessDetails);
+                transaction.Commit();
             }
 
             if (ctlPersonalDetails != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlPersonalDetails);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlPersonalDetails);
+                transaction.Commit();
             }
 
             if (ctlAddressType != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlAddressType);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlAddressType);
+                transaction.Commit();
             }
 
             if (ctlSuburbCityCode != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlSuburbCityCode);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlSuburbCityCode);
+                transaction.Commit();
             }
 
             if (ctlPhysicalAddressDetails != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlPhysicalAddressDetails);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlPhysicalAddressDetails);
+                transaction.Commit();
             }
 
             if (ctlPostalAddressDetails != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlPostalAddressDetails);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlPostalAddressDetails);
+                transaction.Commit();
             }
 
             if (ctlPhoneEmailDetails != null)
             {
-                var FragmentTransaction = GetFragmentManagerCompat().BeginTransaction();
-                FragmentTransaction.Hide(ctlPhoneEmailDetails);
-                FragmentTransaction.Commit();
+                var transaction = GetFragmentManagerCompat().BeginTransaction();
+                transaction.Hide(ctlPhoneEmailDetails);
+                transaction.Commit();
             }
         }
 

@@ -141,8 +141,8 @@ namespace EvbeVik
 		/// </summary>
 		public string SelectedItemCode()
 		{
-			var ldtc = new EnumLicenseTypeToComboItemConverter ();
-			return (string)ldtc.ConvertBack(SelectedItemName (), null, null, "");
+			var licenseTypeConverter = new EnumLicenseTypeToComboItemConverter ();
+			return (string)licenseTypeConverter.ConvertBack(SelectedItemName (), null, null, "");
 		}
 
 		/// <summary>
@@ -156,8 +156,8 @@ namespace EvbeVik
 				return -1;
 			}
 
-			var ldtc = new EnumLicenseTypeToComboItemConverter ();
-			string name = (string)ldtc.Convert (code, null, null, "");
+			var licenseTypeConverter = new EnumLicenseTypeToComboItemConverter ();
+			string name = (string)licenseTypeConverter.Convert (code, null, null, "");
 
 			int i = 0;
 

@@ -22,43 +22,43 @@ namespace EvbeVik {
 		
 		public partial class String {
 			
-			// aapt resource value: 0x7f030001
+			// aapt resource value: 0x7f040001
 			public const int ApplicationId = 2130968577;
 			
-			// aapt resource value: 0x7f030002
+			// aapt resource value: 0x7f040002
 			public const int hello_world = 2130968578;
 			
-			// aapt resource value: 0x7f030000
+			// aapt resource value: 0x7f040000
 			public const int hockey_app_id = 2130968576;
 			
-			// aapt resource value: 0x7f030004
+			// aapt resource value: 0x7f040004
 			public const int HockeyAppId = 2130968580;
 			
-			// aapt resource value: 0x7f030003
+			// aapt resource value: 0x7f040003
 			public const int menu_settings = 2130968579;
 			
-			// aapt resource value: 0x7f030005
+			// aapt resource value: 0x7f040005
 			public const int ProductId = 2130968581;
 		}
 		
 		public partial class Style {
 			
-			// aapt resource value: 0x7f040000
+			// aapt resource value: 0x7f060000
 			public const int AppTheme = 2131099648;
 			
-			// aapt resource value: 0x7f040001
+			// aapt resource value: 0x7f060001
 			public const int AppTheme_WithActionBar = 2131099649;
 			
-			// aapt resource value: 0x7f040002
+			// aapt resource value: 0x7f060002
 			public const int MyActionBar = 2131099650;
 			
-			// aapt resource value: 0x7f040003
+			// aapt resource value: 0x7f060003
 			public const int MyActionBarTheme = 2131099651;
 			
-			// aapt resource value: 0x7f040004
+			// aapt resource value: 0x7f060004
 			public const int MyActionBarTitle = 2131099652;
 			
-			// aapt resource value: 0x7f040005
+			// aapt resource value: 0x7f060005
 			public const int WhiteColor = 2131099653;
 			
 			static Style() {

@@ -159,9 +159,9 @@ namespace EvbeVik
             var view = FindViewById(Resource.Id.TabContainer);
             // TabContainer is null when the layout holding the tab fragments is not present. In
             // that case no tab position is restored.
-            bool VisibleFragments = (view == null) ? false : true;
+            bool visibleFragments = view != null;
 
-            if (VisibleFragments)
+            if (visibleFragments)
             {
                 int actionBarIndex = SavedTabPosition();
 
@@ -226,8 +226,7 @@ namespace EvbeVik
 
                     if (functionsTabListener.ForFrag != null)
                     {
-                        FunctionsGroup functionsGroup = null;
-                        functionsGroup = AppDataSource.GetGroup("account");
+                        FunctionsGroup functionsGroup = AppDataSource.GetGroup("account");
 
                         if (AppDataSource.AppDS.ClientType == ClientType.LicenseQueryUser)
                         {
@@ -375,9 +374,9 @@ namespace EvbeVik
             //
             var view = FindViewById(Resource.Id.TabContainer);
 
-            bool VisibleFragments = (view == null) ? false : true;
+            bool visibleFragments = view != null;
 
-            if (VisibleFragments)
+            if (visibleFragments)
             {
 
                 //
@@ -423,9 +422,9 @@ namespace EvbeVik
             //
             var view = FindViewById(Resource.Id.TabContainer);
 
-            bool VisibleFragments = (view == null) ? false : true;
+            bool visibleFragments = view != null;
 
-            if (VisibleFragments)
+            if (visibleFragments)
             {
                 //
                 // Restore all the tabs' fragments
@@ -472,11 +471,9 @@ namespace EvbeVik
             // The actual value of this switch statement is immaterial - these is code that we want to execute
             // on return from a particular activity call. 
             //
-            int requestCodeId = requestCode;
-
             // StartFENRONOActivity always uses request code 0. Every non-cancelled return therefore
             // refreshes the tabs and the function list.
-            switch (requestCodeId)
+            switch (requestCode)
             {
                 case 0:
                     RefreshRequest();
@@ -492,9 +489,7 @@ namespace EvbeVik
         //
         void StartFENRONOActivity(Type type)
         {
-            Intent nextActivity = null;
-
-            nextActivity = new Intent(this, type);
+            Intent nextActivity = new Intent(this, type);
             // ClearTop removes any activities above an existing instance of the target, instead of
             // stacking a second copy of it.
             nextActivity.AddFlags(ActivityFlags.ClearTop);

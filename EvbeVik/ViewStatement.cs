@@ -198,7 +198,7 @@ namespace EvbeVik
             }
 
 
-            selectedMonthFrom = ((ListDialog)sender).OutSelectedItem;
+            selectedMonthFrom = listDialog.OutSelectedItem;
 
             if (selectedMonthFrom != null)
             {
@@ -221,7 +221,7 @@ namespace EvbeVik
 
             }
 
-            selectedYearFrom = ((ListDialog)sender).OutSelectedItem;
+            selectedYearFrom = listDialog.OutSelectedItem;
 
             if (selectedYearFrom != null)
             {
@@ -244,7 +244,7 @@ namespace EvbeVik
 
             }
 
-            selectedMonthTo = ((ListDialog)sender).OutSelectedItem;
+            selectedMonthTo = listDialog.OutSelectedItem;
 
             if (selectedMonthTo != null)
             {
@@ -267,7 +267,7 @@ namespace EvbeVik
 
             }
 
-            selectedYearTo = ((ListDialog)sender).OutSelectedItem;
+            selectedYearTo = listDialog.OutSelectedItem;
 
             if (selectedYearTo != null)
             {
@@ -348,13 +348,13 @@ namespace EvbeVik
 
 
                             var moneyConverter = new DecimalToMoneyConverter();
-                            string amountTransactionTotal = "";
+                            string amountTransactionOpeningBalance = "";
                             string amountTransactionClosingBalance = "";
 
-                            amountTransactionTotal += (string)moneyConverter.Convert(message.OutputData.AmountOpeningBalance, null, null, string.Empty);
+                            amountTransactionOpeningBalance += (string)moneyConverter.Convert(message.OutputData.AmountOpeningBalance, null, null, string.Empty);
                             amountTransactionClosingBalance += (string)moneyConverter.Convert(message.OutputData.AmountClosingBalance, null, null, string.Empty);
                         
-                            txtViewStatementOpeningBalance.Text = amountTransactionTotal;
+                            txtViewStatementOpeningBalance.Text = amountTransactionOpeningBalance;
                             txtViewStatementClosingBalance.Text = amountTransactionClosingBalance;
 
                             // Sorted by date so the running balance builds in chronological order.
