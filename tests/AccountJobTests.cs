@@ -22,7 +22,7 @@ namespace FENRONO.Tests
         const int StatementRow = 1, PayRow = 2, QueryRow = 3;
 
         // The statement's year list runs from 1996 to this year.
-        static readonly int ThisYear = DateTime.Now.Year - 1996;
+        static readonly int ThisYearItem = DateTime.Now.Year - 1996;
 
         // A statement row's date, as its list shows it.
         static readonly string Today = DateTime.Now.ToString("yyyy'/'MM'/'dd", CultureInfo.InvariantCulture);
@@ -209,8 +209,8 @@ namespace FENRONO.Tests
         /// <summary>From one month to another of this year (months 0 = January to 11 = December).</summary>
         private static IEnumerable<string> StatementRange(int monthFrom, int monthTo)
         {
-            return Pick("cmdViewStatementMonthFrom", monthFrom).Concat(Pick("cmdViewStatementYearFrom", ThisYear))
-                .Concat(Pick("cmdViewStatementMonthTo", monthTo)).Concat(Pick("cmdViewStatementYearTo", ThisYear));
+            return Pick("cmdViewStatementMonthFrom", monthFrom).Concat(Pick("cmdViewStatementYearFrom", ThisYearItem))
+                .Concat(Pick("cmdViewStatementMonthTo", monthTo)).Concat(Pick("cmdViewStatementYearTo", ThisYearItem));
         }
 
         /// <summary>A card expiring in June two years on, its number and CVV; the amount stays as shown.</summary>

@@ -92,7 +92,7 @@ namespace AndroidStandIn
         public string Text(string value)
         {
             if (value != null && value.StartsWith("@string/"))
-                return strings.TryGetValue(value.Substring(8), out string s) ? s : value;
+                return strings.TryGetValue(value.Substring("@string/".Length), out string s) ? s : value;
             return value;
         }
 

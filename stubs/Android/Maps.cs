@@ -27,12 +27,11 @@ namespace Android.Gms.Common
 
         public static Dialog GetErrorDialog(int errorCode, Activity activity, int requestCode)
         {
-            var dialog = new AlertDialog.Builder(activity)
+            return new AlertDialog.Builder(activity)
                 .SetTitle("Google Play services")
                 .SetMessage("Google Play services error " + errorCode)
                 .SetPositiveButton("Ok", null)
                 .Create();
-            return dialog;
         }
     }
 }
