@@ -316,8 +316,8 @@ namespace FENRONO_Shared.Helpers
             int nextMultipleOfTen;
             // The sum is padded to three digits so the tens can be read by position. The result is
             // the amount needed to reach the next multiple of ten. Sum 47 gives "047", last digit
-            // not 0, so (04 + 1) * 10 = 50 and the key is 3. Sum 40 gives "040", so 4 * 10 = 40
-            // and the key is 0.
+            // not 0, so (04 + 1) * 10 = 50 and the check digit is 3. Sum 40 gives "040", so 4 * 10 = 40
+            // and the check digit is 0.
             string strCheck = sumOfResults.ToString("000");
             if (strCheck.Substring(strCheck.Length - 1, 1) == "0")
             {
@@ -329,7 +329,7 @@ namespace FENRONO_Shared.Helpers
             }
 
             int checkDigit = nextMultipleOfTen - sumOfResults;
-            // The key is compared as text with the last character, so it must come out as a single
+            // The check digit is compared as text with the last character, so it must come out as a single
             // digit to ever match.
             if (sAccountNumber.Substring(sAccountNumber.Length - 1, 1) == Convert.ToString(checkDigit))
                 return "";
